@@ -1,0 +1,36 @@
+namespace DesktopOMS.appData.Schemas {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.who.int/XMLSchema")]
+    public partial class LevantamentoOMSMensagemOMSGuia {
+        
+        private ct_InfoGeral infoGeralField;
+        
+        private LevantamentoOMSMensagemOMSGuiaAvaliacaoClinica avaliacaoClinicaField;
+        
+        /// <remarks/>
+        public ct_InfoGeral InfoGeral {
+            get {
+                return this.infoGeralField;
+            }
+            set {
+                this.infoGeralField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public LevantamentoOMSMensagemOMSGuiaAvaliacaoClinica AvaliacaoClinica {
+            get {
+                return this.avaliacaoClinicaField;
+            }
+            set {
+                this.avaliacaoClinicaField = value;
+            }
+        }
+    }
+}
