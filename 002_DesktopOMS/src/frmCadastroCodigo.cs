@@ -138,14 +138,14 @@ namespace DesktopOMS
         /// <summary>
         /// One button does two jobs. It inserts when oldCodigoExam is "-1", and otherwise saves the
         /// entry loaded by btnAlterarExam_Click. In both cases the code and date must not already
-        /// exist. The date is sent as text in "dd/MM/yyyy" form, for example 5 March 2010 becomes
+        /// exist, except as the key of the entry being edited. The date is sent as text in "dd/MM/yyyy" form, for example 5 March 2010 becomes
         /// "05/03/2010". The lookup, insert and update must all use this same format so the
         /// code-and-date pair compares equal.
         /// </summary>
         private void btnAddExam_Click(object sender, EventArgs e)
         {
             //Verifica se Já existe um registro como nesse Código e Data.
-            if (appData.Commands.buscaRegistro("Examinador", "Nome", txtCodigoExam.Text, dtpDataExam.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
+            if ((txtCodigoExam.Text == oldCodigoExam && dtpDataExam.Value.ToString("dd/MM/yyyy") == oldDataExam) || appData.Commands.buscaRegistro("Examinador", "Nome", txtCodigoExam.Text, dtpDataExam.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
             {
                 //Verifica se foi pressionado o botão Alterar.
                 if (oldCodigoExam == "-1")
@@ -222,7 +222,7 @@ namespace DesktopOMS
         private void btnAddGE_Click(object sender, EventArgs e)
         {
             //Verifica se Já existe um registro como nesse Código e Data.
-            if (appData.Commands.buscaRegistro("GrupoEtnico", "GrupoEtnico", txtCodigoGE.Text, dtpDataGE.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
+            if ((txtCodigoGE.Text == oldCodigoGE && dtpDataGE.Value.ToString("dd/MM/yyyy") == oldDataGE) || appData.Commands.buscaRegistro("GrupoEtnico", "GrupoEtnico", txtCodigoGE.Text, dtpDataGE.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
             {
                 //Verifica se foi pressionado o botão Alterar.
                 if (oldCodigoGE == "-1")
@@ -284,7 +284,7 @@ namespace DesktopOMS
         private void btnAddOcupacao_Click(object sender, EventArgs e)
         {
             //Verifica se Já existe um registro como nesse Código e Data.
-            if (appData.Commands.buscaRegistro("Ocupacao", "Ocupacao", txtCodigoOcupacao.Text, dtpDataOcupacao.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
+            if ((txtCodigoOcupacao.Text == oldCodigoOcupacao && dtpDataOcupacao.Value.ToString("dd/MM/yyyy") == oldDataOcupacao) || appData.Commands.buscaRegistro("Ocupacao", "Ocupacao", txtCodigoOcupacao.Text, dtpDataOcupacao.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
             {
                 //Verifica se foi pressionado o botão Alterar.
                 if (oldCodigoOcupacao == "-1")
@@ -348,7 +348,7 @@ namespace DesktopOMS
         private void btnAddLocGeo_Click(object sender, EventArgs e)
         {
             //Verifica se Já existe um registro como nesse Código e Data.
-            if (appData.Commands.buscaRegistro("LocGeo", "LocGeo", txtCodigoLocGeo.Text, dtpDataLocGeo.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
+            if ((txtCodigoLocGeo.Text == oldCodigoLocGeo && dtpDataLocGeo.Value.ToString("dd/MM/yyyy") == oldDataLocGeo) || appData.Commands.buscaRegistro("LocGeo", "LocGeo", txtCodigoLocGeo.Text, dtpDataLocGeo.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
             {
                 //Verifica se foi pressionado o botão Alterar.
                 if (oldCodigoLocGeo == "-1")
@@ -410,7 +410,7 @@ namespace DesktopOMS
         private void btnAddOD_Click(object sender, EventArgs e)
         {
             //Verifica se Já existe um registro como nesse Código e Data.
-            if (appData.Commands.buscaRegistro("OutrosDados", "OutrosDados", txtCodigoOD.Text, dtpDataOD.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
+            if ((txtCodigoOD.Text == oldCodigoOD && dtpDataOD.Value.ToString("dd/MM/yyyy") == oldDataOD) || appData.Commands.buscaRegistro("OutrosDados", "OutrosDados", txtCodigoOD.Text, dtpDataOD.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
             {
                 //Verifica se foi pressionado o botão Alterar.
                 if (oldCodigoOD == "-1")

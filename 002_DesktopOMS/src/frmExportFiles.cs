@@ -7,13 +7,11 @@ using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using DesktopOMS.appData;
+using DesktopOMS.appData.Schemas;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Reflection;
-using OpenNETCF;
 using Excel = Microsoft.Office.Interop.Excel;
-using setup;
-using PocketOMS_Netcf;
 
 namespace DesktopOMS
 {
@@ -77,7 +75,7 @@ namespace DesktopOMS
                 XmlReader xmlrdr = XmlReader.Create(f.FullName);
                 novoLev = (LevantamentoOMS)xmlser.Deserialize(xmlrdr);
                 
-                foreach (LevantamentoOMSMensagemOMS msg in novoLev.MensagemOMS)
+                foreach (LevantamentoOMSMensagemOMS msg in novoLev.MensagemOMS ?? new LevantamentoOMSMensagemOMS[0])
                 {
                     lstMsg.Add(msg);
                 }

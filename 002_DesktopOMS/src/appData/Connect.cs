@@ -1,6 +1,7 @@
 namespace DesktopOMS.appData
 {
     using System;
+    using System.Configuration;
     using System.Data.OleDb;
 
     public class Connect
@@ -9,7 +10,7 @@ namespace DesktopOMS.appData
         /// One connection serves every call on this instance. It is opened and closed around each
         /// query, so an overlapping call on the same instance would fail when it tries to open it.
         /// </summary>
-        private OleDbConnection conn = new OleDbConnection(@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source=C:\Documents and Settings\Velvitro\Meus documentos\Visual Studio 2008\Projects\ProjetoOMS\DesktopOMS\appData\OMSBD.accdb;Persist Security Info=True");
+        private OleDbConnection conn = new OleDbConnection(ConfigurationManager.ConnectionStrings["OMSBD"].ConnectionString);
 
         /// <summary>
         /// Método para abrir a conexão com o BD Access.

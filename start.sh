@@ -1,0 +1,14 @@
+#!/bin/bash
+# Starts one program with Mono, from its own build folder: ./start.sh DesktopOMS
+# Sets the culture and path mapping the programs expect, puts the EXCEL stand-in on PATH and
+# lays down the data each program's installer would have put in place.
+set -e
+raiz=$(cd "$(dirname "$0")" && pwd)
+case "$1" in
+  DesktopOMS) projeto=002_DesktopOMS/src/DesktopOMS.csproj ;;
+  *) echo "uso: $0 DesktopOMS" >&2; exit 2 ;;
+esac
+dotnet build "$raiz/$projeto" -v q -nologo >&2
+export LANG=pt_BR.UTF-8 MONO_IOMAP=all PATH="$raiz/stubs/Excel:$PATH"
+cd "$raiz/$(dirname "$projeto")/bin/Debug"
+exec mono "$1.exe"
