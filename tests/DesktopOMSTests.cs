@@ -178,16 +178,16 @@ namespace Tests
             Assert.Equal("2", Le("saida.xlsx").MensagemOMS.Single().Cabecalho.CodExaminador);
             Assert.False(File.Exists("tmp/ExmsTmp.xml"));
 
-            Evento(exportar, "frmExportFiles_Leave");
+            Menu(principal, "Arquivo", "Cadastrar Códigos");
             Assert.Equal("MSGOMS.oms", Path.GetFileName(Directory.GetFiles("Mensagens").Single()));
             Assert.Equal(new[] { "1", "2" }, Le("Mensagens/MSGOMS.oms").MensagemOMS.Select(m => m.Cabecalho.CodExaminador));
         }
 
         [Fact]
-        public void ExportarExames_SemMensagens_JuntaVazioEReabre()
+        public void ExportarExames_SemMensagens_JuntaVazioEReabreVazio()
         {
             Menu(principal, "Arquivo", "Exportar Exames");
-            Evento(principal.MdiChildren.OfType<frmExportFiles>().Single(), "frmExportFiles_Leave");
+            Menu(principal, "Arquivo", "Cadastrar Códigos");
             Assert.Null(Le("Mensagens/MSGOMS.oms").MensagemOMS);
             Menu(principal, "Arquivo", "Exportar Exames");
             Assert.Empty(Controle<ListView>(principal.MdiChildren.OfType<frmExportFiles>().Last(), "lstExams").Items);

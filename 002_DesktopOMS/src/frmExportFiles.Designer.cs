@@ -297,7 +297,7 @@ namespace DesktopOMS
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Exportar";
             this.Load += new System.EventHandler(this.frmExportFiles_Load);
-            this.Leave += new System.EventHandler(this.frmExportFiles_Leave);
+            this.Deactivate += new System.EventHandler(this.frmExportFiles_Leave);
             this.mspExport.ResumeLayout(false);
             this.mspExport.PerformLayout();
             this.ResumeLayout(false);
