@@ -138,9 +138,9 @@ namespace DesktopOMS
         /// <summary>
         /// One button does two jobs. It inserts when oldCodigoExam is "-1", and otherwise saves the
         /// entry loaded by btnAlterarExam_Click. In both cases the code and date must not already
-        /// exist, except as the key of the entry being edited. The date is sent as text in "dd/MM/yyyy" form, for example 5 March 2010 becomes
-        /// "05/03/2010". The lookup, insert and update must all use this same format so the
-        /// code-and-date pair compares equal.
+        /// exist, other than as the key of the entry being edited. The date is sent as text in
+        /// "dd/MM/yyyy" form, for example 5 March 2010 becomes "05/03/2010". The lookup, insert
+        /// and update must all use this same format so the code-and-date pair compares equal.
         /// </summary>
         private void btnAddExam_Click(object sender, EventArgs e)
         {
