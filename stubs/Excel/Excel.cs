@@ -17,7 +17,6 @@ namespace Microsoft.Office.Interop.Excel
 
         public void Quit()
         {
-            ActiveWorkbook = null;
         }
     }
 
