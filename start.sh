@@ -6,7 +6,8 @@ set -e
 raiz=$(cd "$(dirname "$0")" && pwd)
 case "$1" in
   DesktopOMS) projeto=002_DesktopOMS/src/DesktopOMS.csproj ;;
-  *) echo "uso: $0 DesktopOMS" >&2; exit 2 ;;
+  DesktopBRILATIA) projeto=003_PocketBRILATIA/src/DesktopBRILATIA/DesktopBRILATIA.csproj ;;
+  *) echo "uso: $0 DesktopOMS|DesktopBRILATIA|PocketBRILATIA|OMSPocket|BRILATIA_WM6" >&2; exit 2 ;;
 esac
 dotnet build "$raiz/$projeto" -v q -nologo >&2
 export LANG=pt_BR.UTF-8 MONO_IOMAP=all PATH="$raiz/stubs/Excel:$PATH"

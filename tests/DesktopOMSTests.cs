@@ -77,7 +77,12 @@ namespace Tests
         public void CadastrarCodigos_IncluiRecusaRepetidoAlteraEExclui(int aba, string sufixo, string nomeLista, string nomeValor)
         {
             Menu(principal, "Arquivo", "Cadastrar Códigos");
-            var cadastro = principal.MdiChildren.OfType<frmCadastroCodigo>().Single();
+            IncluiRecusaAlteraExclui(principal.MdiChildren.OfType<frmCadastroCodigo>().Single(), aba, sufixo, nomeLista, nomeValor);
+        }
+
+        /// <summary>One tab of a code register: two entries, a repeated one refused, an edit kept under its own key, a delete.</summary>
+        internal static void IncluiRecusaAlteraExclui(Form cadastro, int aba, string sufixo, string nomeLista, string nomeValor)
+        {
             Controle<TabControl>(cadastro, "tbcCadastroCodigo").SelectedIndex = aba;
             var lista = Controle<ListView>(cadastro, nomeLista);
             Action<string, string> adiciona = (codigo, valor) =>

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using appData = DesktopOMS.appData;
 
 namespace DesktopBRILATIA
 {
@@ -130,10 +131,9 @@ namespace DesktopBRILATIA
         private void btnAddExam_Click(object sender, EventArgs e)
         {
             // The date is sent as text, e.g. 5 March 2014 becomes "05/03/2014". A code plus date
-            // that already exists blocks both insert and update. In edit mode the new values are
-            // checked, so saving with code and date unchanged finds the row itself and takes the
-            // warning branch.
-            if (appData.Commands.buscaRegistro("Examinador", "Nome", txtCodigoExam.Text, dtpDataExam.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
+            // that already exists blocks both insert and update, unless in edit mode it is the
+            // key of the row being edited.
+            if ((txtCodigoExam.Text == oldCodigoExam && dtpDataExam.Value.ToString("dd/MM/yyyy") == oldDataExam) || appData.Commands.buscaRegistro("Examinador", "Nome", txtCodigoExam.Text, dtpDataExam.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
             {
                 // Branch on the edit marker, not the button caption.
                 if (oldCodigoExam == "-1")  // INSERINDO
@@ -218,8 +218,8 @@ namespace DesktopBRILATIA
         private void btnAddGE_Click(object sender, EventArgs e)
         {
             // Same duplicate rule as Examinadores: code plus formatted date, checked with the new
-            // values.
-            if (appData.Commands.buscaRegistro("GrupoEtnico", "GrupoEtnico", txtCodigoGE.Text, dtpDataGE.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
+            // values unless they are the edited row's own key.
+            if ((txtCodigoGE.Text == oldCodigoGE && dtpDataGE.Value.ToString("dd/MM/yyyy") == oldDataGE) || appData.Commands.buscaRegistro("GrupoEtnico", "GrupoEtnico", txtCodigoGE.Text, dtpDataGE.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
             {
                 if (oldCodigoGE == "-1")  // INSERINDO
                 {
@@ -291,8 +291,9 @@ namespace DesktopBRILATIA
         string oldDataOcupacao = "-1";
         private void btnAddOcupacao_Click(object sender, EventArgs e)
         {
-            // Code plus formatted date must not exist yet, for both insert and update.
-            if (appData.Commands.buscaRegistro("Ocupacao", "Ocupacao", txtCodigoOcupacao.Text, dtpDataOcupacao.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
+            // Code plus formatted date must not exist yet, for both insert and update
+            // (in edit mode, other than as the edited row's own key).
+            if ((txtCodigoOcupacao.Text == oldCodigoOcupacao && dtpDataOcupacao.Value.ToString("dd/MM/yyyy") == oldDataOcupacao) || appData.Commands.buscaRegistro("Ocupacao", "Ocupacao", txtCodigoOcupacao.Text, dtpDataOcupacao.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
             {
                 if (oldCodigoOcupacao == "-1")  // INSERINDO
                 {
@@ -363,8 +364,9 @@ namespace DesktopBRILATIA
         string oldDataLocGeo = "-1";
         private void btnAddLocGeo_Click(object sender, EventArgs e)
         {
-            // Code plus formatted date must not exist yet, for both insert and update.
-            if (appData.Commands.buscaRegistro("LocGeo", "LocGeo", txtCodigoLocGeo.Text, dtpDataLocGeo.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
+            // Code plus formatted date must not exist yet, for both insert and update
+            // (in edit mode, other than as the edited row's own key).
+            if ((txtCodigoLocGeo.Text == oldCodigoLocGeo && dtpDataLocGeo.Value.ToString("dd/MM/yyyy") == oldDataLocGeo) || appData.Commands.buscaRegistro("LocGeo", "LocGeo", txtCodigoLocGeo.Text, dtpDataLocGeo.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
             {
                 if (oldCodigoLocGeo == "-1")  // INSERINDO
                 {
@@ -434,8 +436,9 @@ namespace DesktopBRILATIA
         string oldDataOD = "-1";
         private void btnAddOD_Click(object sender, EventArgs e)
         {
-            // Code plus formatted date must not exist yet, for both insert and update.
-            if (appData.Commands.buscaRegistro("OutrosDados", "OutrosDados", txtCodigoOD.Text, dtpDataOD.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
+            // Code plus formatted date must not exist yet, for both insert and update
+            // (in edit mode, other than as the edited row's own key).
+            if ((txtCodigoOD.Text == oldCodigoOD && dtpDataOD.Value.ToString("dd/MM/yyyy") == oldDataOD) || appData.Commands.buscaRegistro("OutrosDados", "OutrosDados", txtCodigoOD.Text, dtpDataOD.Value.ToString("dd/MM/yyyy")).Rows.Count == 0)
             {
                 if (oldCodigoOD == "-1")  // INSERINDO
                 {

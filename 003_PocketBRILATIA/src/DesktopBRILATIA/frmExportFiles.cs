@@ -7,11 +7,8 @@ using System.Windows.Forms;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
-using DesktopBRILATIA.appData;
-using DesktopBRILATIA.appData.Schemas;
-using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
-using ICSharpCode.SharpZipLib;
+using appData = DesktopOMS.appData;
+using PocketBRILATIA.Schemas;
 using Excel = Microsoft.Office.Interop.Excel;
 
 using System.Diagnostics;
@@ -81,7 +78,7 @@ namespace DesktopBRILATIA
                 // by fixed index only holds while the TipoLoc branches add exactly one column. A
                 // TipoLoc outside "1".."3" adds none, so the path moves to index 3 and index 4 is
                 // out of range.
-                txtReader = new StreamReader(item.SubItems[4].Text);
+                txtReader = new StreamReader(System.Windows.Forms.Application.StartupPath + @"\Mensagens\" + item.SubItems[4].Text);
                 msg = (MensagemBRILATIA)ser.Deserialize(txtReader);
                 txtReader.Close();
                 // Only the first exam of each selected log file is kept. Each file is expected to
@@ -118,7 +115,7 @@ namespace DesktopBRILATIA
             txtReader.Close();
 
             
-            foreach (MensagemBRILATIAExamesBRILATIA examesBRILATIA in msg.ExamesBRILATIA)
+            foreach (MensagemBRILATIAExamesBRILATIA examesBRILATIA in msg.ExamesBRILATIA ?? new MensagemBRILATIAExamesBRILATIA[0])
             {
                 //Coloca a Data no Formato Brasileiro
                 String data = Convert.ToDateTime(examesBRILATIA.Cabecalho.DataLevantamento).ToString("dd/MM/yyyy");
@@ -242,7 +239,7 @@ namespace DesktopBRILATIA
                 lstFichas.Items.Add("..");
                 //Serializa capturando o Path dentro da MsgBRILATIATempLog
                 XmlSerializer serializer = new XmlSerializer(typeof(MensagemBRILATIA));
-                TextReader txtReader = new StreamReader(lstExams.Items[lstExams.SelectedIndices[0]].SubItems[4].Text);
+                TextReader txtReader = new StreamReader(System.Windows.Forms.Application.StartupPath + @"\Mensagens\" + lstExams.Items[lstExams.SelectedIndices[0]].SubItems[4].Text);
                 MensagemBRILATIA msg = (MensagemBRILATIA)serializer.Deserialize(txtReader);
                 txtReader.Close();
 
@@ -394,8 +391,7 @@ namespace DesktopBRILATIA
             {
                 //Criar uma base gênerica para receber os dados dos exames 
                 //e exportar para os excel indicados pelo usuario na tela de save.
-                Export(@"C:\Documents and Settings\Velvitro\Meus documentos\Visual Studio 2008" +
-                    @"\Projects\ProjetoOMS\DesktopBRILATIA\BaseSpreadSheetOMS\BaseSpreadSheetOMS.xls",
+                Export(Application.StartupPath + "\\BaseSpreadSheetOMS\\BaseSpreadSheetOMS.xls",
                                             saveExportExcel972003.FileName);
             }
 
@@ -411,8 +407,7 @@ namespace DesktopBRILATIA
             {
                 //Criar uma base gênerica para receber os dados dos exames 
                 //e exportar para os excel indicados pelo usuario na tela de save.
-                Export(@"C:\Documents and Settings\Velvitro\Meus documentos\Visual Studio 2008" +
-                    @"\Projects\ProjetoOMS\DesktopBRILATIA\BaseSpreadSheetOMS\BaseSpreadSheetOMS.xlsx",
+                Export(Application.StartupPath + "\\BaseSpreadSheetOMS\\BaseSpreadSheetOMS.xlsx",
                                             saveExportExcel2007.FileName);
             }
         }
@@ -430,8 +425,7 @@ namespace DesktopBRILATIA
             {
                 //Criar uma base gênerica para receber os dados dos exames 
                 //e exportar para os excel indicados pelo usuario na tela de save.
-                Export(@"C:\Documents and Settings\Velvitro\Meus documentos\Visual Studio 2008" +
-                    @"\Projects\ProjetoOMS\DesktopBRILATIA\BaseSpreadSheetOMS\BaseSpreadSheetOMS.xls", openExportExcel972003.FileName);
+                Export(Application.StartupPath + "\\BaseSpreadSheetOMS\\BaseSpreadSheetOMS.xls", openExportExcel972003.FileName);
 
             }
         }
@@ -445,8 +439,7 @@ namespace DesktopBRILATIA
             {
                 //Criar uma base gênerica para receber os dados dos exames 
                 //e exportar para os excel indicados pelo usuario na tela de save.
-                Export(@"C:\Documents and Settings\Velvitro\Meus documentos\Visual Studio 2008" +
-                    @"\Projects\ProjetoOMS\DesktopBRILATIA\BaseSpreadSheetOMS\BaseSpreadSheetOMS.xlsx", openExportExcel2007.FileName);
+                Export(Application.StartupPath + "\\BaseSpreadSheetOMS\\BaseSpreadSheetOMS.xlsx", openExportExcel2007.FileName);
             }
         }
 
@@ -538,7 +531,7 @@ namespace DesktopBRILATIA
             // 
             // imgList
             // 
-            this.imgList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgList.ImageStream")));
+            this.imgList.Images.AddRange(new System.Drawing.Image[] { new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16) });
             this.imgList.TransparentColor = System.Drawing.Color.Transparent;
             this.imgList.Images.SetKeyName(0, "iconExame.JPG");
             this.imgList.Images.SetKeyName(1, "icoFicha.bmp");
