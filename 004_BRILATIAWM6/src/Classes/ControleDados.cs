@@ -19,9 +19,10 @@ namespace BRILATIA_WM6.Classes
         public const string TRUE = "1";
 
         /// <summary>
-        /// Both the log and the survey files live under the same Levantamentos folder.
+        /// Both the log and the survey files live under the same Levantamentos folder. The log's
+        /// separators are the system's, so File.Exists finds it where "\" is no separator.
         /// </summary>
-        public const string logPath = @"Program Files\BRILATIA_WM6\Levantamentos\Log\logBRILATIA.oms";
+        public static readonly string logPath = @"Program Files\BRILATIA_WM6\Levantamentos\Log\logBRILATIA.oms".Replace('\\', Path.DirectorySeparatorChar);
 
         private MensagemBRILATIA mensagemBRILATIA { get; set; }
         private LogBRILATIA logBRILATIA { get; set; }
@@ -87,7 +88,7 @@ namespace BRILATIA_WM6.Classes
 
                 // The caller gets a separate list, so adding or removing items in it does not
                 // change logBRILATIA.Log.
-                return new List<LogBRILATIALog>(logBRILATIA.Log);
+                return new List<LogBRILATIALog>(logBRILATIA.Log ?? new LogBRILATIALog[0]);
             }
             catch (Exception ex)
             {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using BRILATIA_WM6.Classes;
-using BRILATIA_WM6.Classes.ControleDados;
+using static BRILATIA_WM6.Classes.ControleDados;
 using BRILATIA_WM6.Enumeradores;
 using System;
 

@@ -472,8 +472,8 @@ namespace BRILATIA_WM6.Fichas
 
             // The indexer throws KeyNotFoundException if the focused control's name is not in
             // Campos, so any new field wired to this handler needs an entry there. A Coroa field
-            // matches none of these branches, so the keypad keeps whatever state it had before.
-            if (Campos[txtFocus.Name] == Enumeradores.TipoCampo.None)
+            // opens every key but P, as on the sibling sheets.
+            if (Campos[txtFocus.Name] == Enumeradores.TipoCampo.Coroa)
             {
                 HabilitaBotoes(true);
                 btnP.Enabled = false;

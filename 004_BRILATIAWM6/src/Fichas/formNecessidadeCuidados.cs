@@ -1,0 +1,392 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using BRILATIA_WM6.Classes;
+
+namespace BRILATIA_WM6.Fichas
+{
+    /// <summary>
+    /// Need for care sheet: life-threatening condition, pain or infection, other conditions
+    /// and referral, one code each.
+    /// </summary>
+    public class formNecessidadeCuidados : FormBRILATIA
+    {
+        #region Campos
+        private System.ComponentModel.IContainer components = null;
+        private Label lblCondicaoPotencialmenteFatal;
+        private Label lblDorInfeccao;
+        private Label lblOutrasCondicoes;
+        private Label lblEncaminhamento;
+        /// <summary>
+        /// ReadOnly with MaxLength 1, so the codes arrive only through the digit buttons.
+        /// </summary>
+        public TextBox txtCondicaoPotencialmenteFatal;
+        public TextBox txtDorInfeccao;
+        public TextBox txtOutrasCondicoes;
+        public TextBox txtEncaminhamento;
+        private Button btnVoltar;
+        private Button btnGravar;
+        private Button btn2;
+        private Button btn3;
+        private Button btn4;
+        private Button btn5;
+        private Button btn6;
+        private Button btn7;
+        private Button btn8;
+        private Button btn9;
+        private Button btn0;
+        private Button btn1;
+        private Label label5;
+        private Panel panel1;
+        #endregion
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.lblCondicaoPotencialmenteFatal = new Label();
+            this.lblDorInfeccao = new Label();
+            this.lblOutrasCondicoes = new Label();
+            this.lblEncaminhamento = new Label();
+            this.txtCondicaoPotencialmenteFatal = new TextBox();
+            this.txtDorInfeccao = new TextBox();
+            this.txtOutrasCondicoes = new TextBox();
+            this.txtEncaminhamento = new TextBox();
+            this.btnVoltar = new Button();
+            this.btnGravar = new Button();
+            this.btn2 = new Button();
+            this.btn3 = new Button();
+            this.btn4 = new Button();
+            this.btn5 = new Button();
+            this.btn6 = new Button();
+            this.btn7 = new Button();
+            this.btn8 = new Button();
+            this.btn9 = new Button();
+            this.btn0 = new Button();
+            this.btn1 = new Button();
+            this.label5 = new Label();
+            this.panel1 = new Panel();
+            this.panel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // lblCondicaoPotencialmenteFatal
+            // 
+            this.lblCondicaoPotencialmenteFatal.Font = new Font("Tahoma", 9F, FontStyle.Bold);
+            this.lblCondicaoPotencialmenteFatal.Location = new Point(3, 40);
+            this.lblCondicaoPotencialmenteFatal.Name = "lblCondicaoPotencialmenteFatal";
+            this.lblCondicaoPotencialmenteFatal.Size = new Size(175, 16);
+            this.lblCondicaoPotencialmenteFatal.Text = "Condição Potenc. Fatal:";
+            // 
+            // lblDorInfeccao
+            // 
+            this.lblDorInfeccao.Font = new Font("Tahoma", 9F, FontStyle.Bold);
+            this.lblDorInfeccao.Location = new Point(3, 68);
+            this.lblDorInfeccao.Name = "lblDorInfeccao";
+            this.lblDorInfeccao.Size = new Size(175, 16);
+            this.lblDorInfeccao.Text = "Dor ou Infecção:";
+            // 
+            // lblOutrasCondicoes
+            // 
+            this.lblOutrasCondicoes.Font = new Font("Tahoma", 9F, FontStyle.Bold);
+            this.lblOutrasCondicoes.Location = new Point(3, 96);
+            this.lblOutrasCondicoes.Name = "lblOutrasCondicoes";
+            this.lblOutrasCondicoes.Size = new Size(175, 16);
+            this.lblOutrasCondicoes.Text = "Outras Condições:";
+            // 
+            // lblEncaminhamento
+            // 
+            this.lblEncaminhamento.Font = new Font("Tahoma", 9F, FontStyle.Bold);
+            this.lblEncaminhamento.Location = new Point(3, 124);
+            this.lblEncaminhamento.Name = "lblEncaminhamento";
+            this.lblEncaminhamento.Size = new Size(175, 16);
+            this.lblEncaminhamento.Text = "Encaminhamento:";
+            // 
+            // txtCondicaoPotencialmenteFatal
+            // 
+            this.txtCondicaoPotencialmenteFatal.BackColor = Color.White;
+            this.txtCondicaoPotencialmenteFatal.Location = new Point(185, 38);
+            this.txtCondicaoPotencialmenteFatal.MaxLength = 1;
+            this.txtCondicaoPotencialmenteFatal.Name = "txtCondicaoPotencialmenteFatal";
+            this.txtCondicaoPotencialmenteFatal.ReadOnly = true;
+            this.txtCondicaoPotencialmenteFatal.Size = new Size(28, 21);
+            this.txtCondicaoPotencialmenteFatal.TabIndex = 0;
+            this.txtCondicaoPotencialmenteFatal.GotFocus += new EventHandler(this.txt_GotFocus);
+            // 
+            // txtDorInfeccao
+            // 
+            this.txtDorInfeccao.BackColor = Color.White;
+            this.txtDorInfeccao.Location = new Point(185, 66);
+            this.txtDorInfeccao.MaxLength = 1;
+            this.txtDorInfeccao.Name = "txtDorInfeccao";
+            this.txtDorInfeccao.ReadOnly = true;
+            this.txtDorInfeccao.Size = new Size(28, 21);
+            this.txtDorInfeccao.TabIndex = 1;
+            this.txtDorInfeccao.GotFocus += new EventHandler(this.txt_GotFocus);
+            // 
+            // txtOutrasCondicoes
+            // 
+            this.txtOutrasCondicoes.BackColor = Color.White;
+            this.txtOutrasCondicoes.Location = new Point(185, 94);
+            this.txtOutrasCondicoes.MaxLength = 1;
+            this.txtOutrasCondicoes.Name = "txtOutrasCondicoes";
+            this.txtOutrasCondicoes.ReadOnly = true;
+            this.txtOutrasCondicoes.Size = new Size(28, 21);
+            this.txtOutrasCondicoes.TabIndex = 2;
+            this.txtOutrasCondicoes.GotFocus += new EventHandler(this.txt_GotFocus);
+            // 
+            // txtEncaminhamento
+            // 
+            this.txtEncaminhamento.BackColor = Color.White;
+            this.txtEncaminhamento.Location = new Point(185, 122);
+            this.txtEncaminhamento.MaxLength = 1;
+            this.txtEncaminhamento.Name = "txtEncaminhamento";
+            this.txtEncaminhamento.ReadOnly = true;
+            this.txtEncaminhamento.Size = new Size(28, 21);
+            this.txtEncaminhamento.TabIndex = 3;
+            this.txtEncaminhamento.GotFocus += new EventHandler(this.txt_GotFocus);
+            // 
+            // btnVoltar
+            // 
+            this.btnVoltar.Font = new Font("Tahoma", 10F, FontStyle.Bold);
+            this.btnVoltar.Location = new Point(3, 290);
+            this.btnVoltar.Name = "btnVoltar";
+            this.btnVoltar.Size = new Size(82, 27);
+            this.btnVoltar.TabIndex = 80;
+            this.btnVoltar.TabStop = false;
+            this.btnVoltar.Text = "VOLTAR";
+            this.btnVoltar.Click += new EventHandler(this.btnVoltar_Click);
+            // 
+            // btnGravar
+            // 
+            this.btnGravar.Font = new Font("Tahoma", 10F, FontStyle.Bold);
+            this.btnGravar.Location = new Point(155, 290);
+            this.btnGravar.Name = "btnGravar";
+            this.btnGravar.Size = new Size(82, 27);
+            this.btnGravar.TabIndex = 81;
+            this.btnGravar.TabStop = false;
+            this.btnGravar.Text = "GRAVAR";
+            this.btnGravar.Click += new EventHandler(this.btnGravar_Click);
+            // 
+            // btn2
+            // 
+            this.btn2.Font = new Font("Tahoma", 12F, FontStyle.Bold);
+            this.btn2.Location = new Point(105, 162);
+            this.btn2.Name = "btn2";
+            this.btn2.Size = new Size(30, 30);
+            this.btn2.TabIndex = 71;
+            this.btn2.TabStop = false;
+            this.btn2.Text = "2";
+            this.btn2.Click += new EventHandler(this.btn_Click);
+            // 
+            // btn3
+            // 
+            this.btn3.Font = new Font("Tahoma", 12F, FontStyle.Bold);
+            this.btn3.Location = new Point(142, 162);
+            this.btn3.Name = "btn3";
+            this.btn3.Size = new Size(30, 30);
+            this.btn3.TabIndex = 72;
+            this.btn3.TabStop = false;
+            this.btn3.Text = "3";
+            this.btn3.Click += new EventHandler(this.btn_Click);
+            // 
+            // btn4
+            // 
+            this.btn4.Font = new Font("Tahoma", 12F, FontStyle.Bold);
+            this.btn4.Location = new Point(68, 198);
+            this.btn4.Name = "btn4";
+            this.btn4.Size = new Size(30, 30);
+            this.btn4.TabIndex = 73;
+            this.btn4.TabStop = false;
+            this.btn4.Text = "4";
+            this.btn4.Click += new EventHandler(this.btn_Click);
+            // 
+            // btn5
+            // 
+            this.btn5.Font = new Font("Tahoma", 12F, FontStyle.Bold);
+            this.btn5.Location = new Point(105, 198);
+            this.btn5.Name = "btn5";
+            this.btn5.Size = new Size(30, 30);
+            this.btn5.TabIndex = 74;
+            this.btn5.TabStop = false;
+            this.btn5.Text = "5";
+            this.btn5.Click += new EventHandler(this.btn_Click);
+            // 
+            // btn6
+            // 
+            this.btn6.Font = new Font("Tahoma", 12F, FontStyle.Bold);
+            this.btn6.Location = new Point(142, 198);
+            this.btn6.Name = "btn6";
+            this.btn6.Size = new Size(30, 30);
+            this.btn6.TabIndex = 75;
+            this.btn6.TabStop = false;
+            this.btn6.Text = "6";
+            this.btn6.Click += new EventHandler(this.btn_Click);
+            // 
+            // btn7
+            // 
+            this.btn7.Font = new Font("Tahoma", 12F, FontStyle.Bold);
+            this.btn7.Location = new Point(68, 234);
+            this.btn7.Name = "btn7";
+            this.btn7.Size = new Size(30, 30);
+            this.btn7.TabIndex = 76;
+            this.btn7.TabStop = false;
+            this.btn7.Text = "7";
+            this.btn7.Click += new EventHandler(this.btn_Click);
+            // 
+            // btn8
+            // 
+            this.btn8.Font = new Font("Tahoma", 12F, FontStyle.Bold);
+            this.btn8.Location = new Point(105, 234);
+            this.btn8.Name = "btn8";
+            this.btn8.Size = new Size(30, 30);
+            this.btn8.TabIndex = 77;
+            this.btn8.TabStop = false;
+            this.btn8.Text = "8";
+            this.btn8.Click += new EventHandler(this.btn_Click);
+            // 
+            // btn9
+            // 
+            this.btn9.Font = new Font("Tahoma", 12F, FontStyle.Bold);
+            this.btn9.Location = new Point(142, 234);
+            this.btn9.Name = "btn9";
+            this.btn9.Size = new Size(30, 30);
+            this.btn9.TabIndex = 78;
+            this.btn9.TabStop = false;
+            this.btn9.Text = "9";
+            this.btn9.Click += new EventHandler(this.btn_Click);
+            // 
+            // btn0
+            // 
+            this.btn0.Font = new Font("Tahoma", 12F, FontStyle.Bold);
+            this.btn0.Location = new Point(105, 270);
+            this.btn0.Name = "btn0";
+            this.btn0.Size = new Size(30, 30);
+            this.btn0.TabIndex = 79;
+            this.btn0.TabStop = false;
+            this.btn0.Text = "0";
+            this.btn0.Click += new EventHandler(this.btn_Click);
+            // 
+            // btn1
+            // 
+            this.btn1.Font = new Font("Tahoma", 12F, FontStyle.Bold);
+            this.btn1.Location = new Point(68, 162);
+            this.btn1.Name = "btn1";
+            this.btn1.Size = new Size(30, 30);
+            this.btn1.TabIndex = 70;
+            this.btn1.TabStop = false;
+            this.btn1.Text = "1";
+            this.btn1.Click += new EventHandler(this.btn_Click);
+            // 
+            // label5
+            // 
+            this.label5.BackColor = Color.White;
+            this.label5.Dock = DockStyle.Top;
+            this.label5.Font = new Font("Tahoma", 12F, FontStyle.Bold | FontStyle.Italic);
+            this.label5.Location = new Point(0, 0);
+            this.label5.Name = "label5";
+            this.label5.Size = new Size(240, 27);
+            this.label5.Text = "Necessidade de Cuidados";
+            this.label5.TextAlign = ContentAlignment.TopCenter;
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.label5);
+            this.panel1.Dock = DockStyle.Top;
+            this.panel1.Location = new Point(0, 0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new Size(240, 27);
+            // 
+            // formNecessidadeCuidados
+            // 
+            this.AutoScaleDimensions = new SizeF(96F, 96F);
+            this.AutoScaleMode = AutoScaleMode.Dpi;
+            this.AutoScroll = true;
+            this.BackColor = Color.Bisque;
+            this.ClientSize = new Size(240, 320);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.btnVoltar);
+            this.Controls.Add(this.btnGravar);
+            this.Controls.Add(this.btn2);
+            this.Controls.Add(this.btn3);
+            this.Controls.Add(this.btn4);
+            this.Controls.Add(this.btn5);
+            this.Controls.Add(this.btn6);
+            this.Controls.Add(this.btn7);
+            this.Controls.Add(this.btn8);
+            this.Controls.Add(this.btn9);
+            this.Controls.Add(this.btn0);
+            this.Controls.Add(this.btn1);
+            this.Controls.Add(this.lblCondicaoPotencialmenteFatal);
+            this.Controls.Add(this.lblDorInfeccao);
+            this.Controls.Add(this.lblOutrasCondicoes);
+            this.Controls.Add(this.lblEncaminhamento);
+            this.Controls.Add(this.txtCondicaoPotencialmenteFatal);
+            this.Controls.Add(this.txtDorInfeccao);
+            this.Controls.Add(this.txtOutrasCondicoes);
+            this.Controls.Add(this.txtEncaminhamento);
+            this.Location = new Point(0, 0);
+            this.Name = "formNecessidadeCuidados";
+            this.Text = "Form1";
+            this.WindowState = FormWindowState.Maximized;
+            this.panel1.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        public formNecessidadeCuidados()
+        {
+            InitializeComponent();
+        }
+
+        #region Eventos Internos
+        /// <summary>
+        /// Every digit button is passed to the base form's Button_Click, which writes into the
+        /// box that last took the focus.
+        /// </summary>
+        private void btn_Click(object sender, EventArgs e)
+        {
+            Button_Click(sender, e);
+        }
+
+        private void txt_GotFocus(object sender, EventArgs e)
+        {
+            TextBoxGotFocus(sender, e);
+        }
+        #endregion
+
+        #region Botões
+        private void btnGravar_Click(object sender, EventArgs e)
+        {
+            // All four boxes are copied as they stand, empty ones as empty strings.
+            ControleDados.FichaBRILATIA.AvaliacaoClinica.NecessidadeCuidado.CondicaoPotencialmenteFatal = txtCondicaoPotencialmenteFatal.Text;
+            ControleDados.FichaBRILATIA.AvaliacaoClinica.NecessidadeCuidado.DorInfeccao = txtDorInfeccao.Text;
+            ControleDados.FichaBRILATIA.AvaliacaoClinica.NecessidadeCuidado.OutrasCondicoes.Value = txtOutrasCondicoes.Text;
+            ControleDados.FichaBRILATIA.AvaliacaoClinica.NecessidadeCuidado.Encaminhamento = txtEncaminhamento.Text;
+            ControleFormularios.MostraProximaFicha();
+        }
+
+        private void btnVoltar_Click(object sender, EventArgs e)
+        {
+            ControleFormularios.MostraFichaAnterior();
+        }
+        #endregion
+
+        #region Metodos
+        public override void MostraFormulario()
+        {
+            txtCondicaoPotencialmenteFatal.Focus();
+            txtCondicaoPotencialmenteFatal.Text = ControleDados.FichaBRILATIA.AvaliacaoClinica.NecessidadeCuidado.CondicaoPotencialmenteFatal;
+            txtDorInfeccao.Text = ControleDados.FichaBRILATIA.AvaliacaoClinica.NecessidadeCuidado.DorInfeccao;
+            txtOutrasCondicoes.Text = ControleDados.FichaBRILATIA.AvaliacaoClinica.NecessidadeCuidado.OutrasCondicoes.Value;
+            txtEncaminhamento.Text = ControleDados.FichaBRILATIA.AvaliacaoClinica.NecessidadeCuidado.Encaminhamento;
+            base.MostraFormulario();
+        }
+        #endregion
+    }
+}
