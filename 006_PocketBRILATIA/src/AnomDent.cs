@@ -134,10 +134,10 @@ namespace PocketBRILATIA
                 Dados.Guia.AvaliacaoClinica.AnomaliaDent.Espaco.Apinhamento = this.txtEsp1.Text;
                 Dados.Guia.AvaliacaoClinica.AnomaliaDent.Espaco.Espacamento = this.txtEsp2.Text;
                 Dados.Guia.AvaliacaoClinica.AnomaliaDent.Espaco.Diastema = this.txtEsp3.Text;
-                Dados.Guia.AvaliacaoClinica.AnomaliaDent.Espaco.IrregInf = this.txtEsp4.Text;
-                Dados.Guia.AvaliacaoClinica.AnomaliaDent.Espaco.IrregSup = this.txtEsp5.Text;
-                Dados.Guia.AvaliacaoClinica.AnomaliaDent.Oclusao.SobresInf = this.txtOclu1.Text;
-                Dados.Guia.AvaliacaoClinica.AnomaliaDent.Oclusao.SobresSup = this.txtOclu2.Text;
+                Dados.Guia.AvaliacaoClinica.AnomaliaDent.Espaco.IrregSup = this.txtEsp4.Text;
+                Dados.Guia.AvaliacaoClinica.AnomaliaDent.Espaco.IrregInf = this.txtEsp5.Text;
+                Dados.Guia.AvaliacaoClinica.AnomaliaDent.Oclusao.SobresSup = this.txtOclu1.Text;
+                Dados.Guia.AvaliacaoClinica.AnomaliaDent.Oclusao.SobresInf = this.txtOclu2.Text;
                 Dados.Guia.AvaliacaoClinica.AnomaliaDent.Oclusao.Mordida = this.txtOclu3.Text;
                 Dados.Guia.AvaliacaoClinica.AnomaliaDent.Oclusao.Molar = this.txtOclu4.Text;
                 FormsMethods.nextForm();

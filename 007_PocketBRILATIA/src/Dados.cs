@@ -48,8 +48,8 @@ namespace PocketBRILATIA
         public static void serializaLog()
         {
           
-            // The log file must already exist and hold a MensagemBRILATIA. Otherwise the reader or
-            // Deserialize throws, and no entry is written.
+            // The log file must already exist and hold a MensagemBRILATIA: the device's installer
+            // lays it down empty (start.sh here, from Mensagens/MsgBRILATIALog.oms).
             TextReader reader = new StreamReader(@"\Program Files\PocketBRILATIA\Mensagens\MsgBRILATIALog.oms");
             XmlSerializer s = new XmlSerializer(typeof(MensagemBRILATIA));
             MensagemBRILATIA msgAux = (MensagemBRILATIA)s.Deserialize(reader);

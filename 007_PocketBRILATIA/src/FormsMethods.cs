@@ -53,8 +53,9 @@ namespace PocketBRILATIA
     }
 
     /// <summary>
-    /// These instances are created once, when the class is first used. resetForms replaces only
-    /// frmInformGerais; frmSubMenu lasts for the whole run.
+    /// These instances are created when the class is first used. resetForms replaces
+    /// frmInformGerais after each exam; fechaForms replaces frmSubMenu, which closes itself at the
+    /// end of each survey.
     /// </summary>
     public static SubMenu frmSubMenu = new SubMenu();
     public static InformGerais frmInformGerais = new InformGerais();
@@ -144,6 +145,7 @@ namespace PocketBRILATIA
       VetForms.Clear();
       // Resetting the index means a rebuilt screen list starts again from its first entry.
       VetIndex = 0;
+      frmSubMenu = new SubMenu();
     }
 
     /// <summary>

@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace PDA
+namespace PocketBRILATIA
 {
 	public class AvalClin : Form
 	{

@@ -3,8 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using PocketBRILATIA.Schemas;
 
-namespace PDA
+namespace PocketBRILATIA
 {
     /// <summary>
     /// Data-entry form driven by an on-screen digit keypad; every entry text box is read-only, so
@@ -25,25 +26,23 @@ namespace PDA
         private System.Windows.Forms.Button btn9;
         private System.Windows.Forms.Button btn0;
         private System.Windows.Forms.Button btn1;
-        private System.Windows.Forms.TextBox txtLocGeo1;
-        private System.Windows.Forms.TextBox txtLocGeo2;
-        private System.Windows.Forms.TextBox txtTipoLoc;
-        private System.Windows.Forms.Label lbLocGeo;
-        private System.Windows.Forms.TextBox txtOcupacao;
+        public System.Windows.Forms.Button btnCancelar;
+        public System.Windows.Forms.CheckBox cbDupl;
+        public System.Windows.Forms.TextBox txtDia;
+        public System.Windows.Forms.TextBox txtMes;
+        public System.Windows.Forms.TextBox txtAno;
+        public System.Windows.Forms.TextBox txtOcup;
         private System.Windows.Forms.Label lbOcup;
-        private System.Windows.Forms.TextBox txtGrupoEtn;
+        public System.Windows.Forms.TextBox txtGrupoEtn;
         private System.Windows.Forms.Label lbGrpEtn;
-        private System.Windows.Forms.RadioButton rdbFem;
-        private System.Windows.Forms.RadioButton rdbMasc;
+        public System.Windows.Forms.RadioButton rdbFem;
+        public System.Windows.Forms.RadioButton rdbMasc;
         private System.Windows.Forms.Label lbSx;
-        private System.Windows.Forms.TextBox txtIdade;
+        public System.Windows.Forms.TextBox txtIdade;
         private System.Windows.Forms.Label lbIdad;
         private System.Windows.Forms.Label lbDtnsc;
-        private System.Windows.Forms.TextBox txtID;
+        public System.Windows.Forms.TextBox txtID;
         private System.Windows.Forms.Label lbID;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.DateTimePicker dtpDataNasc;
-        private AvalClin NextForm;
         private System.Windows.Forms.TextBox txtFocus;
         /// <summary> 
         /// Limpar os recursos que estão sendo usados.
@@ -79,11 +78,12 @@ namespace PDA
             this.btn9 = new System.Windows.Forms.Button();
             this.btn0 = new System.Windows.Forms.Button();
             this.btn1 = new System.Windows.Forms.Button();
-            this.txtLocGeo1 = new System.Windows.Forms.TextBox();
-            this.txtLocGeo2 = new System.Windows.Forms.TextBox();
-            this.txtTipoLoc = new System.Windows.Forms.TextBox();
-            this.lbLocGeo = new System.Windows.Forms.Label();
-            this.txtOcupacao = new System.Windows.Forms.TextBox();
+            this.btnCancelar = new System.Windows.Forms.Button();
+            this.cbDupl = new System.Windows.Forms.CheckBox();
+            this.txtDia = new System.Windows.Forms.TextBox();
+            this.txtMes = new System.Windows.Forms.TextBox();
+            this.txtAno = new System.Windows.Forms.TextBox();
+            this.txtOcup = new System.Windows.Forms.TextBox();
             this.lbOcup = new System.Windows.Forms.Label();
             this.txtGrupoEtn = new System.Windows.Forms.TextBox();
             this.lbGrpEtn = new System.Windows.Forms.Label();
@@ -95,8 +95,6 @@ namespace PDA
             this.lbDtnsc = new System.Windows.Forms.Label();
             this.txtID = new System.Windows.Forms.TextBox();
             this.lbID = new System.Windows.Forms.Label();
-            this.dtpDataNasc = new System.Windows.Forms.DateTimePicker();
-            this.label1 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // btnGravar
@@ -199,66 +197,74 @@ namespace PDA
             this.btn1.Text = "1";
             this.btn1.Click += new System.EventHandler(this.WriteTextBox);
             // 
-            // txtLocGeo1
+            // btnCancelar
             // 
-            this.txtLocGeo1.BackColor = System.Drawing.Color.White;
-            this.txtLocGeo1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtLocGeo1.Location = new System.Drawing.Point(151, 108);
-            this.txtLocGeo1.MaxLength = 2;
-            this.txtLocGeo1.Name = "txtLocGeo1";
-            this.txtLocGeo1.ReadOnly = true;
-            this.txtLocGeo1.Size = new System.Drawing.Size(10, 21);
-            this.txtLocGeo1.TabIndex = 63;
-            this.txtLocGeo1.TextChanged += new System.EventHandler(this.txtLocGeo1_TextChanged);
-            this.txtLocGeo1.GotFocus += new System.EventHandler(this.TextBoxGotFocus);
+            this.btnCancelar.Location = new System.Drawing.Point(141, 213);
+            this.btnCancelar.Name = "btnCancelar";
+            this.btnCancelar.Size = new System.Drawing.Size(71, 22);
+            this.btnCancelar.TabIndex = 75;
+            this.btnCancelar.Text = "CANCELAR";
+            this.btnCancelar.Click += new System.EventHandler(this.btnCancelar_Click);
             // 
-            // txtLocGeo2
+            // cbDupl
             // 
-            this.txtLocGeo2.BackColor = System.Drawing.Color.White;
-            this.txtLocGeo2.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtLocGeo2.Location = new System.Drawing.Point(164, 108);
-            this.txtLocGeo2.MaxLength = 2;
-            this.txtLocGeo2.Name = "txtLocGeo2";
-            this.txtLocGeo2.ReadOnly = true;
-            this.txtLocGeo2.Size = new System.Drawing.Size(10, 21);
-            this.txtLocGeo2.TabIndex = 62;
-            this.txtLocGeo2.TextChanged += new System.EventHandler(this.txtLocGeo2_TextChanged);
-            this.txtLocGeo2.GotFocus += new System.EventHandler(this.TextBoxGotFocus);
+            this.cbDupl.Location = new System.Drawing.Point(150, 8);
+            this.cbDupl.Name = "cbDupl";
+            this.cbDupl.Size = new System.Drawing.Size(80, 20);
+            this.cbDupl.TabIndex = 53;
+            this.cbDupl.Text = "Duplicata";
             // 
-            // txtTipoLoc
+            // txtDia
             // 
-            this.txtTipoLoc.BackColor = System.Drawing.Color.White;
-            this.txtTipoLoc.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtTipoLoc.Location = new System.Drawing.Point(141, 136);
-            this.txtTipoLoc.MaxLength = 2;
-            this.txtTipoLoc.Name = "txtTipoLoc";
-            this.txtTipoLoc.ReadOnly = true;
-            this.txtTipoLoc.Size = new System.Drawing.Size(10, 21);
-            this.txtTipoLoc.TabIndex = 61;
-            this.txtTipoLoc.TextChanged += new System.EventHandler(this.txtTipoLoc_TextChanged);
-            this.txtTipoLoc.GotFocus += new System.EventHandler(this.TextBoxGotFocus);
-            this.txtTipoLoc.LostFocus += new System.EventHandler(this.txtTipoLoc_LostFocus);
+            this.txtDia.BackColor = System.Drawing.Color.White;
+            this.txtDia.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txtDia.Location = new System.Drawing.Point(119, 36);
+            this.txtDia.MaxLength = 2;
+            this.txtDia.Name = "txtDia";
+            this.txtDia.ReadOnly = true;
+            this.txtDia.Size = new System.Drawing.Size(20, 21);
+            this.txtDia.TabIndex = 54;
+            this.txtDia.TextChanged += new System.EventHandler(this.txtDia_TextChanged);
+            this.txtDia.GotFocus += new System.EventHandler(this.TextBoxGotFocus);
             // 
-            // lbLocGeo
+            // txtMes
             // 
-            this.lbLocGeo.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.lbLocGeo.Location = new System.Drawing.Point(10, 110);
-            this.lbLocGeo.Name = "lbLocGeo";
-            this.lbLocGeo.Size = new System.Drawing.Size(151, 16);
-            this.lbLocGeo.Text = "Localização Geografica";
+            this.txtMes.BackColor = System.Drawing.Color.White;
+            this.txtMes.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txtMes.Location = new System.Drawing.Point(145, 36);
+            this.txtMes.MaxLength = 2;
+            this.txtMes.Name = "txtMes";
+            this.txtMes.ReadOnly = true;
+            this.txtMes.Size = new System.Drawing.Size(20, 21);
+            this.txtMes.TabIndex = 55;
+            this.txtMes.TextChanged += new System.EventHandler(this.txtMes_TextChanged);
+            this.txtMes.GotFocus += new System.EventHandler(this.TextBoxGotFocus);
             // 
-            // txtOcupacao
+            // txtAno
             // 
-            this.txtOcupacao.BackColor = System.Drawing.Color.White;
-            this.txtOcupacao.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtOcupacao.Location = new System.Drawing.Point(204, 82);
-            this.txtOcupacao.MaxLength = 2;
-            this.txtOcupacao.Name = "txtOcupacao";
-            this.txtOcupacao.ReadOnly = true;
-            this.txtOcupacao.Size = new System.Drawing.Size(10, 21);
-            this.txtOcupacao.TabIndex = 60;
-            this.txtOcupacao.TextChanged += new System.EventHandler(this.txtOcupacao_TextChanged);
-            this.txtOcupacao.GotFocus += new System.EventHandler(this.TextBoxGotFocus);
+            this.txtAno.BackColor = System.Drawing.Color.White;
+            this.txtAno.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txtAno.Location = new System.Drawing.Point(171, 36);
+            this.txtAno.MaxLength = 4;
+            this.txtAno.Name = "txtAno";
+            this.txtAno.ReadOnly = true;
+            this.txtAno.Size = new System.Drawing.Size(34, 21);
+            this.txtAno.TabIndex = 56;
+            this.txtAno.TextChanged += new System.EventHandler(this.txtAno_TextChanged);
+            this.txtAno.GotFocus += new System.EventHandler(this.TextBoxGotFocus);
+            // 
+            // txtOcup
+            // 
+            this.txtOcup.BackColor = System.Drawing.Color.White;
+            this.txtOcup.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txtOcup.Location = new System.Drawing.Point(204, 82);
+            this.txtOcup.MaxLength = 2;
+            this.txtOcup.Name = "txtOcup";
+            this.txtOcup.ReadOnly = true;
+            this.txtOcup.Size = new System.Drawing.Size(10, 21);
+            this.txtOcup.TabIndex = 60;
+            this.txtOcup.TextChanged += new System.EventHandler(this.txtOcup_TextChanged);
+            this.txtOcup.GotFocus += new System.EventHandler(this.TextBoxGotFocus);
             // 
             // lbOcup
             // 
@@ -367,26 +373,6 @@ namespace PDA
             this.lbID.Size = new System.Drawing.Size(86, 16);
             this.lbID.Text = "Identificação";
             // 
-            // dtpDataNasc
-            // 
-            this.dtpDataNasc.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpDataNasc.Location = new System.Drawing.Point(119, 33);
-            this.dtpDataNasc.MaxDate = new System.DateTime(2100, 12, 31, 0, 0, 0, 0);
-            this.dtpDataNasc.MinDate = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
-            this.dtpDataNasc.Name = "dtpDataNasc";
-            this.dtpDataNasc.ShowUpDown = true;
-            this.dtpDataNasc.Size = new System.Drawing.Size(96, 22);
-            this.dtpDataNasc.TabIndex = 87;
-            this.dtpDataNasc.LostFocus += new System.EventHandler(this.dtpDataNasc_LostFocus);
-            // 
-            // label1
-            // 
-            this.label1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.label1.Location = new System.Drawing.Point(10, 137);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(128, 16);
-            this.label1.Text = "Tipo de Localização";
-            // 
             // InformGerais
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
@@ -394,8 +380,11 @@ namespace PDA
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.Bisque;
             this.ClientSize = new System.Drawing.Size(240, 320);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.dtpDataNasc);
+            this.Controls.Add(this.btnCancelar);
+            this.Controls.Add(this.cbDupl);
+            this.Controls.Add(this.txtDia);
+            this.Controls.Add(this.txtMes);
+            this.Controls.Add(this.txtAno);
             this.Controls.Add(this.btnGravar);
             this.Controls.Add(this.btn2);
             this.Controls.Add(this.btn3);
@@ -407,11 +396,7 @@ namespace PDA
             this.Controls.Add(this.btn9);
             this.Controls.Add(this.btn0);
             this.Controls.Add(this.btn1);
-            this.Controls.Add(this.txtLocGeo1);
-            this.Controls.Add(this.txtLocGeo2);
-            this.Controls.Add(this.txtTipoLoc);
-            this.Controls.Add(this.lbLocGeo);
-            this.Controls.Add(this.txtOcupacao);
+            this.Controls.Add(this.txtOcup);
             this.Controls.Add(this.lbOcup);
             this.Controls.Add(this.txtGrupoEtn);
             this.Controls.Add(this.lbGrpEtn);
@@ -436,12 +421,58 @@ namespace PDA
             txtID.Focus();
         }
 
+        /// <summary>
+        /// Writes the exam's general information and moves on to the first sheet chosen for the
+        /// survey. The age box is filled only from a valid birth date, so a filled age also means a
+        /// date that converts.
+        /// </summary>
         private void btnGravar_Click(object sender, System.EventArgs e)
         {
-            // Reuses the same assessment form on later saves instead of building a new one each
-            // time.
-            NextForm = NextForm ?? new AvalClin();
-            NextForm.Show();
+            if (txtID.Text != "" && txtIdade.Text != "" && (rdbMasc.Checked || rdbFem.Checked)
+                && txtGrupoEtn.Text != "" && txtOcup.Text != "")
+            {
+                Dados.Guia.InfoGeral.ID = txtID.Text;
+                Dados.Guia.InfoGeral.Duplicata = cbDupl.Checked ? "1" : "0";
+                Dados.Guia.InfoGeral.DataNasc.Value = Convert.ToDateTime(txtDia.Text + "/" + txtMes.Text + "/" + txtAno.Text).ToString("dd/MM/yyyy");
+                Dados.Guia.InfoGeral.DataNasc.atb_Idade = txtIdade.Text;
+                Dados.Guia.InfoGeral.GrupoEtario = GrupoEtario(Convert.ToInt32(txtIdade.Text));
+                Dados.Guia.InfoGeral.GrupoEtarioSpecified = true;
+                Dados.Guia.InfoGeral.Sexo = rdbMasc.Checked ? "1" : "2";
+                Dados.Guia.InfoGeral.GrupoEtnico = txtGrupoEtn.Text;
+                Dados.Guia.InfoGeral.Ocupacao = txtOcup.Text;
+                FormsMethods.VetForms[0].BringToFront();
+            }
+            else
+            {
+                MessageBox.Show("Preencha Todos os Campos...", "ATENÇÃO!!");
+            }
+        }
+
+        /// <summary>
+        /// The survey's age groups are 5, 12, 15, 35-44 and 65-74 years; an age between two groups
+        /// counts in the lower one.
+        /// </summary>
+        private static st_GrupoEtario GrupoEtario(int idade)
+        {
+            if (idade < 12)
+                return st_GrupoEtario.Item1;
+            if (idade < 15)
+                return st_GrupoEtario.Item2;
+            if (idade < 35)
+                return st_GrupoEtario.Item3;
+            if (idade < 65)
+                return st_GrupoEtario.Item4;
+            return st_GrupoEtario.Item5;
+        }
+
+        /// <summary>
+        /// Drops the exam on this screen (a new one, or the one Pesq took out of the batch to
+        /// edit): every screen starts again for the next exam and the menu comes forward.
+        /// </summary>
+        private void btnCancelar_Click(object sender, System.EventArgs e)
+        {
+            FormsMethods.resetForms();
+            FormsMethods.frmSubMenu.BringToFront();
         }
 
         /// <summary>
@@ -453,18 +484,18 @@ namespace PDA
             if (txtFocus == null)
                 return;
 
-            // The identifier keeps up to four digits; a fifth press clears the box and starts it
-            // again with the new digit.
-            if (txtFocus.Name == "txtID") // focus in ID
+            // The identifier and the birth date boxes keep up to MaxLength digits (four, two, two,
+            // four); one more press clears the box and starts it again with the new digit.
+            if (txtFocus == txtID || txtFocus == txtDia || txtFocus == txtMes || txtFocus == txtAno)
             {
-                if (txtFocus.Text.Length == 4)
+                if (txtFocus.Text.Length == txtFocus.MaxLength)
                 {
                     txtFocus.Text = txtFocus.Text.Remove(0, txtFocus.Text.Length);
                     txtFocus.Text = txtFocus.Text + ((Button)sender).Text;
                 }
                 else
                 {
-                    if (txtFocus.Text.Length < 4)
+                    if (txtFocus.Text.Length < txtFocus.MaxLength)
                     {
                         txtFocus.Text = txtFocus.Text + ((Button)sender).Text;
                     }
@@ -488,22 +519,11 @@ namespace PDA
         }
         
         /// <summary>
-        /// Remembers the focused box for the keypad; for the location type only digits 1 to 3 stay
-        /// enabled until that box loses focus.
+        /// Remembers the focused box for the keypad.
         /// </summary>
         private void TextBoxGotFocus(object sender, System.EventArgs e)
         {
             txtFocus = (TextBox)sender;
-            if (txtFocus.Name == "txtTipoLoc")
-            {
-                btn0.Enabled = false;
-                btn4.Enabled = false;
-                btn5.Enabled = false;
-                btn6.Enabled = false;
-                btn7.Enabled = false;
-                btn8.Enabled = false;
-                btn9.Enabled = false;
-            }
         }
 
         /// <summary>
@@ -513,37 +533,30 @@ namespace PDA
         private void txtID_TextChanged(object sender, System.EventArgs e)
         {
             if (txtID.Text.Length == 4)
-                dtpDataNasc.Focus();
+                txtDia.Focus();
+        }
+
+        private void txtDia_TextChanged(object sender, System.EventArgs e)
+        {
+            if (txtDia.Text.Length == 2)
+                txtMes.Focus();
+        }
+
+        private void txtMes_TextChanged(object sender, System.EventArgs e)
+        {
+            if (txtMes.Text.Length == 2)
+                txtAno.Focus();
         }
 
         private void txtGrupoEtn_TextChanged(object sender, System.EventArgs e)
         {
             if (txtGrupoEtn.Text.Length == 1)
-                txtOcupacao.Focus();
+                txtOcup.Focus();
         }
 
-        private void txtOcupacao_TextChanged(object sender, System.EventArgs e)
+        private void txtOcup_TextChanged(object sender, System.EventArgs e)
         {
-            if (txtOcupacao.Text.Length == 1)
-                txtLocGeo1.Focus();
-        }
-
-        private void txtLocGeo1_TextChanged(object sender, System.EventArgs e)
-        {
-            if (txtLocGeo1.Text.Length == 1)
-                txtLocGeo2.Focus();
-        }
-
-        private void txtLocGeo2_TextChanged(object sender, System.EventArgs e)
-        {
-            if (txtLocGeo2.Text.Length == 1)
-                txtTipoLoc.Focus();
-
-        }
-
-        private void txtTipoLoc_TextChanged(object sender, System.EventArgs e)
-        {
-            if (txtTipoLoc.Text.Length == 1)
+            if (txtOcup.Text.Length == 1)
                 btnGravar.Focus();
         }
 
@@ -558,42 +571,38 @@ namespace PDA
 
         /// <summary>
         /// Age in whole years: 2024 minus 1990 gives 34, less one if this year's birthday, say 15
-        /// June, is still ahead on 10 March, giving 33.
+        /// June, is still ahead on 10 March, giving 33. Computed once the year is complete; a day
+        /// or month that makes no date counts as a birth date today.
         /// </summary>
-        private void dtpDataNasc_LostFocus(object sender, System.EventArgs e)
+        private void txtAno_TextChanged(object sender, System.EventArgs e)
         {
-            int IdadeP = System.DateTime.Today.Year - dtpDataNasc.Value.Year;
-            if (dtpDataNasc.Value.Month > System.DateTime.Today.Month ||
-                (dtpDataNasc.Value.Month == System.DateTime.Today.Month && dtpDataNasc.Value.Day > System.DateTime.Today.Day))
+            DateTime dataNasc;
+            if (txtAno.Text.Length < 4)
+                return;
+            if (!DateTime.TryParse(txtDia.Text + "/" + txtMes.Text + "/" + txtAno.Text, out dataNasc))
+                dataNasc = System.DateTime.Today;
+            int IdadeP = System.DateTime.Today.Year - dataNasc.Year;
+            if (dataNasc.Month > System.DateTime.Today.Month ||
+                (dataNasc.Month == System.DateTime.Today.Month && dataNasc.Day > System.DateTime.Today.Day))
             {
                 IdadeP--;
             }
 
-            // A birth date today or in the future gives zero or less; the age box is left
-            // unchanged and focus goes back to the date picker.
+            // A birth date today or in the future gives zero or less; the age box is emptied and
+            // focus goes back to the day.
             if (IdadeP <= 0)
             {
                 const string message = "Idade Inválida...";
                 const string caption = "ERRO!!";
+                txtIdade.Text = "";
                 var result = MessageBox.Show(message, caption);
-                dtpDataNasc.Focus();
+                txtDia.Focus();
             }
             else
+            {
                 txtIdade.Text = IdadeP.ToString();
-        }
-
-        /// <summary>
-        /// Undoes the keypad limit set in TextBoxGotFocus for the location type box.
-        /// </summary>
-        private void txtTipoLoc_LostFocus(object sender, System.EventArgs e)
-        {
-            btn0.Enabled = true;
-            btn4.Enabled = true;
-            btn5.Enabled = true;
-            btn6.Enabled = true;
-            btn7.Enabled = true;
-            btn8.Enabled = true;
-            btn9.Enabled = true;
+                rdbMasc.Focus();
+            }
         }
 
     }

@@ -1,20 +1,20 @@
-namespace PDA {
+namespace PocketBRILATIA {
   using System;
   using System.Drawing;
   using System.Windows.Forms;
 
   public class OpacEsm : Form {
     private MainMenu mainMenu1;
-    private TextBox txtDente46;
-    private TextBox txtDente14;
-    private TextBox txtDente13;
-    private TextBox txtDente12;
-    private TextBox txtDente11;
-    private TextBox txtDente21;
-    private TextBox txtDente23;
-    private TextBox txtDente24;
-    private TextBox txtDente22;
-    private TextBox txtDente36;
+    public TextBox txtDente46;
+    public TextBox txtDente14;
+    public TextBox txtDente13;
+    public TextBox txtDente12;
+    public TextBox txtDente11;
+    public TextBox txtDente21;
+    public TextBox txtDente23;
+    public TextBox txtDente24;
+    public TextBox txtDente22;
+    public TextBox txtDente36;
     private Label lbl14;
     private Label lbl13;
     private Label lbl12;
@@ -36,8 +36,8 @@ namespace PDA {
     private Button btn0;
     private Button btn1;
     private Button btnGravar;
+    private Button btnVoltar;
     private TextBox txtFocus;
-    private FluoDent NextForm;
     private System.ComponentModel.IContainer components = null;
 
     protected override void Dispose(bool disposing) {
@@ -80,6 +80,7 @@ namespace PDA {
       this.btn0 = new Button();
       this.btn1 = new Button();
       this.btnGravar = new Button();
+      this.btnVoltar = new Button();
       this.SuspendLayout();
       this.txtDente46.BackColor = Color.White;
       this.txtDente46.BorderStyle = BorderStyle.None;
@@ -272,17 +273,24 @@ namespace PDA {
       this.btn1.Text = "1";
       this.btn1.Click += new EventHandler(this.WriteTextBox);
       this.btnGravar.DialogResult = DialogResult.OK;
-      this.btnGravar.Location = new Point(78, 226);
+      this.btnGravar.Location = new Point(124, 226);
       this.btnGravar.Name = "btnGravar";
       this.btnGravar.Size = new Size(83, 22);
       this.btnGravar.TabIndex = 0x56;
       this.btnGravar.Text = "GRAVAR";
       this.btnGravar.Click += new EventHandler(this.btnGravar_Click);
+      this.btnVoltar.Location = new Point(33, 226);
+      this.btnVoltar.Name = "btnVoltar";
+      this.btnVoltar.Size = new Size(83, 22);
+      this.btnVoltar.TabIndex = 0x57;
+      this.btnVoltar.Text = "VOLTAR";
+      this.btnVoltar.Click += new EventHandler(this.btnVoltar_Click);
       this.AutoScaleDimensions = new SizeF(96F, 96F);
       this.AutoScaleMode = AutoScaleMode.Dpi;
       this.AutoScroll = true;
       this.BackColor = Color.Bisque;
       this.ClientSize = new Size(240, 268);
+      this.Controls.Add(this.btnVoltar);
       this.Controls.Add(this.btnGravar);
       this.Controls.Add(this.btn2);
       this.Controls.Add(this.btn3);
@@ -317,15 +325,59 @@ namespace PDA {
       this.Menu = this.mainMenu1;
       this.Name = "OpacEsm";
       this.Text = "Opacidade do Esmalte";
+      this.Activated += new EventHandler(this.OpacEsm_Activated);
       this.ResumeLayout(false);
     }
 
     private void btnGravar_Click(object sender, EventArgs e) {
-      // One FluoDent is reused on later saves.
-      if (this.NextForm == null) {
-        this.NextForm = new FluoDent();
+      // All ten teeth must be coded before anything is written.
+      if (this.txtDente11.Text != "" && this.txtDente12.Text != "" && this.txtDente13.Text != "" &&
+          this.txtDente14.Text != "" && this.txtDente21.Text != "" && this.txtDente22.Text != "" &&
+          this.txtDente23.Text != "" && this.txtDente24.Text != "" && this.txtDente36.Text != "" &&
+          this.txtDente46.Text != "") {
+        Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d11 = this.txtDente11.Text;
+        Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d12 = this.txtDente12.Text;
+        Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d13 = this.txtDente13.Text;
+        Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d14 = this.txtDente14.Text;
+        Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d21 = this.txtDente21.Text;
+        Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d22 = this.txtDente22.Text;
+        Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d23 = this.txtDente23.Text;
+        Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d24 = this.txtDente24.Text;
+        Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d36 = this.txtDente36.Text;
+        Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d46 = this.txtDente46.Text;
+        FormsMethods.nextForm();
       }
-      this.NextForm.Show();
+      else {
+        MessageBox.Show("Preencha Todos os Campos...", "ATENÇÃO!!");
+      }
+    }
+
+    private void btnVoltar_Click(object sender, EventArgs e) {
+      FormsMethods.prevForm();
+    }
+
+    /// <summary>
+    /// Clears the teeth once for each new exam and refills them once when an exam is edited.
+    /// </summary>
+    private void OpacEsm_Activated(object sender, EventArgs e) {
+      if (FormsMethods.Inicializa[FormsMethods.VetIndex]) {
+        this.txtDente11.Text = "";
+        this.txtDente12.Text = "";
+        this.txtDente13.Text = "";
+        this.txtDente14.Text = "";
+        this.txtDente21.Text = "";
+        this.txtDente22.Text = "";
+        this.txtDente23.Text = "";
+        this.txtDente24.Text = "";
+        this.txtDente36.Text = "";
+        this.txtDente46.Text = "";
+        FormsMethods.Inicializa[FormsMethods.VetIndex] = false;
+        this.txtDente14.Focus();
+      }
+      if (FormsMethods.Altera[FormsMethods.VetIndex]) {
+        FormsMethods.preencheForms();
+        FormsMethods.Altera[FormsMethods.VetIndex] = false;
+      }
     }
 
     private void WriteTextBox(object sender, EventArgs e) {

@@ -888,11 +888,14 @@ namespace PocketBRILATIA
             this.txtCoroa21.Focus();
         }        
         /// <summary>
-        /// Crown entry allows the digits 0 to 8 and T, and never depends on other fields. btn9 is
-        /// not changed here, so it keeps whatever state the previous field left.
+        /// Crown entry allows the digits 0 to 8 and T, and A to G for teeth 21 to 25; it never
+        /// depends on other fields. btn9 is not changed here, so it keeps whatever state the
+        /// previous field left.
         /// </summary>
         private void txtCoroaFocus(object sender, System.EventArgs e)
         {
+            // Teeth 21 to 25 can be primary teeth, whose crowns are coded with the letters A to G.
+            bool decidua = ((TextBox)sender).Name[9] <= '5';
             btn0.Enabled = true;
             btn1.Enabled = true;
             btn2.Enabled = true;
@@ -904,13 +907,13 @@ namespace PocketBRILATIA
             btn8.Enabled = true;
             btnT.Enabled = true;
 
-            btnA.Enabled = false;
-            btnB.Enabled = false;
-            btnC.Enabled = false;
-            btnD.Enabled = false;
-            btnE.Enabled = false;
-            btnF.Enabled = false;
-            btnG.Enabled = false;
+            btnA.Enabled = decidua;
+            btnB.Enabled = decidua;
+            btnC.Enabled = decidua;
+            btnD.Enabled = decidua;
+            btnE.Enabled = decidua;
+            btnF.Enabled = decidua;
+            btnG.Enabled = decidua;
             btnP.Enabled = false;
 
 

@@ -39,11 +39,13 @@ namespace PocketBRILATIA
         #region "Eventos"
 
         /// <summary>
-        /// A crown box accepts digits 0 to 8 and T, and no letters. txtFocus is recorded so that
-        /// keypad clicks write into this box.
+        /// A crown box accepts digits 0 to 8 and T, and the letters A to G only for teeth 31 to 35.
+        /// txtFocus is recorded so that keypad clicks write into this box.
         /// </summary>
         private void txtCoroaFocus(object sender, EventArgs e)
         {
+            // Teeth 31 to 35 can be primary teeth, whose crowns are coded with the letters A to G.
+            bool decidua = ((TextBox)sender).Name[9] <= '5';
             btn0.Enabled = true;
             btn1.Enabled = true;
             btn2.Enabled = true;
@@ -54,13 +56,13 @@ namespace PocketBRILATIA
             btn7.Enabled = true;
             btn8.Enabled = true;
             btnT.Enabled = true;
-            btnA.Enabled = false;
-            btnB.Enabled = false;
-            btnC.Enabled = false;
-            btnD.Enabled = false;
-            btnE.Enabled = false;
-            btnF.Enabled = false;
-            btnG.Enabled = false;
+            btnA.Enabled = decidua;
+            btnB.Enabled = decidua;
+            btnC.Enabled = decidua;
+            btnD.Enabled = decidua;
+            btnE.Enabled = decidua;
+            btnF.Enabled = decidua;
+            btnG.Enabled = decidua;
             btnP.Enabled = false;
             txtFocus = (TextBox)sender;
         }

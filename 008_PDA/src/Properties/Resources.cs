@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Resources;
 
-namespace PDA.Properties
+namespace PocketBRILATIA.Properties
 {
 	internal class Resources
 	{
@@ -21,7 +21,7 @@ namespace PDA.Properties
 			{
 				if (_resMgr == null)
 				{
-					ResourceManager resMgr = new ResourceManager("PDA.Properties.Resources", typeof(Resources).Assembly);
+					ResourceManager resMgr = new ResourceManager("PocketBRILATIA.Properties.Resources", typeof(Resources).Assembly);
 					_resMgr = resMgr;
 				}
 				return _resMgr;
