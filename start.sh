@@ -7,6 +7,7 @@ raiz=$(cd "$(dirname "$0")" && pwd)
 case "$1" in
   DesktopOMS) projeto=002_DesktopOMS/src/DesktopOMS.csproj ;;
   DesktopBRILATIA) projeto=003_PocketBRILATIA/src/DesktopBRILATIA/DesktopBRILATIA.csproj ;;
+  OMSPocket) projeto=005_OMSPocket/src/OMSPocket.csproj; mkdir -p "/Program Files/OMSPocket/Mensagens"; [ -f "/Program Files/OMSPocket/Mensagens/MensagemOMS.oms" ] || cp "$raiz/002_DesktopOMS/src/appData/Xmls/MensagemLevantamento.xml" "/Program Files/OMSPocket/Mensagens/MensagemOMS.oms" ;;
   PocketBRILATIA) projeto=007_PocketBRILATIA/src/PocketBRILATIA.csproj; mkdir -p "/Program Files/PocketBRILATIA/Mensagens"; [ -f "/Program Files/PocketBRILATIA/Mensagens/MsgBRILATIALog.oms" ] || cp "$raiz/007_PocketBRILATIA/src/Mensagens/MsgBRILATIALog.oms" "/Program Files/PocketBRILATIA/Mensagens/" ;;
   BRILATIA_WM6) projeto=004_BRILATIAWM6/src/BRILATIA_WM6.csproj; mkdir -p "$raiz/004_BRILATIAWM6/src/bin/Debug/Program Files/BRILATIA_WM6/Levantamentos/Log" ;;
   *) echo "uso: $0 DesktopOMS|DesktopBRILATIA|PocketBRILATIA|OMSPocket|BRILATIA_WM6" >&2; exit 2 ;;

@@ -722,6 +722,21 @@ namespace OMSPocket
 		// Função botão de gravar
 		private void btnGravar_Click(object sender, System.EventArgs e)
 		{
+			// The dentition's two boxes (upper, lower) make one code; txtEsp4 and txtOclu1 are the
+			// upper irregularity and overjet.
+			Dados.Guia.AvaliacaoClinica.AnomaliaDent.Denticao = txtDent1.Text + txtDent2.Text;
+			Dados.Guia.AvaliacaoClinica.AnomaliaDent.Espaco.Apinhamento = txtEsp1.Text;
+			Dados.Guia.AvaliacaoClinica.AnomaliaDent.Espaco.Espacamento = txtEsp2.Text;
+			Dados.Guia.AvaliacaoClinica.AnomaliaDent.Espaco.Diastema = txtEsp3.Text;
+			Dados.Guia.AvaliacaoClinica.AnomaliaDent.Espaco.IrregSup = txtEsp4.Text;
+			Dados.Guia.AvaliacaoClinica.AnomaliaDent.Espaco.IrregInf = txtEsp5.Text;
+			Dados.Guia.AvaliacaoClinica.AnomaliaDent.Oclusao.SobresSup = txtOclu1.Text;
+			Dados.Guia.AvaliacaoClinica.AnomaliaDent.Oclusao.SobresInf = txtOclu2.Text;
+			Dados.Guia.AvaliacaoClinica.AnomaliaDent.Oclusao.Mordida = txtOclu3.Text;
+			Dados.Guia.AvaliacaoClinica.AnomaliaDent.Oclusao.Molar = txtOclu4.Text;
+			// This sheet gets no LstTbl to count its place from: the next sheet is the one after it.
+			prxfrm = FormsMethods.VetForms.IndexOf(this) + 1;
+			FormsMethods.nextForm(prxfrm);
 		}
 
 		//Ao posicionar focus no txtDent1, habilita botões 

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using DesktopOMS.appData.Schemas;
 namespace OMSPocket
 {
 	public class Cab : Form
@@ -244,14 +245,14 @@ namespace OMSPocket
 				Dados.Cabecalho.DataLevantamento = System.DateTime.Today.Date.ToString("dd/MM/yyyy");
 				// Reads the whole message file, replaces only the last message's header and writes
 				// the file back, so earlier messages are kept.
-				TextReader textReader = new StreamReader("\\Program Files\\OMSPocket\\Mensagens\\MensagemCabecalho.oms");
+				TextReader textReader = new StreamReader("\\Program Files\\OMSPocket\\Mensagens\\MensagemOMS.oms");
 				XmlSerializer xmlSerializer = new XmlSerializer(typeof(LevantamentoOMS));
 				LevantamentoOMS data = (LevantamentoOMS)xmlSerializer.Deserialize(textReader);
 				textReader.Close();
 				// Count() - 1 picks the last message; an empty MensagemOMS list gives index -1 and
 				// throws.
 				data.MensagemOMS[data.MensagemOMS.Count<LevantamentoOMSMensagemOMS>() - 1].Cabecalho = Dados.Cabecalho;
-				TextWriter textWriter = new StreamWriter("\\Program Files\\OMSPocket\\Mensagens\\MensagemCabecalho.oms");
+				TextWriter textWriter = new StreamWriter("\\Program Files\\OMSPocket\\Mensagens\\MensagemOMS.oms");
 				xmlSerializer.Serialize(textWriter, data);
 				textWriter.Close();
 				// Opens every sheet chosen on LstTbl2, then the next menu, before closing both

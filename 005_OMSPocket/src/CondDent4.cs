@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using DesktopOMS.appData.Schemas;
 
 namespace OMSPocket
 {
@@ -144,6 +145,110 @@ namespace OMSPocket
 
         private void btnGravar_Click(object sender, System.EventArgs e)
         {
+            // The four screens' boxes go to the exam's dental condition: crowns and treatments
+            // under the permanent/primary pair (d15_55), roots under the permanent tooth (d15).
+            ct_CondDent condDent = Dados.Guia.AvaliacaoClinica.CondDent;
+            condDent.Coroa.d18 = this.cond1.txtCoroa18.Text;
+            condDent.Coroa.d17 = this.cond1.txtCoroa17.Text;
+            condDent.Coroa.d16 = this.cond1.txtCoroa16.Text;
+            condDent.Coroa.d15_55 = this.cond1.txtCoroa15.Text;
+            condDent.Coroa.d14_54 = this.cond1.txtCoroa14.Text;
+            condDent.Coroa.d13_53 = this.cond1.txtCoroa13.Text;
+            condDent.Coroa.d12_52 = this.cond1.txtCoroa12.Text;
+            condDent.Coroa.d11_51 = this.cond1.txtCoroa11.Text;
+            condDent.Coroa.d21_61 = this.cond1.cond2.txtCoroa21.Text;
+            condDent.Coroa.d22_62 = this.cond1.cond2.txtCoroa22.Text;
+            condDent.Coroa.d23_63 = this.cond1.cond2.txtCoroa23.Text;
+            condDent.Coroa.d24_64 = this.cond1.cond2.txtCoroa24.Text;
+            condDent.Coroa.d25_65 = this.cond1.cond2.txtCoroa25.Text;
+            condDent.Coroa.d26 = this.cond1.cond2.txtCoroa26.Text;
+            condDent.Coroa.d27 = this.cond1.cond2.txtCoroa27.Text;
+            condDent.Coroa.d28 = this.cond1.cond2.txtCoroa28.Text;
+            condDent.Coroa.d38 = this.cond1.cond3.txtCoroa38.Text;
+            condDent.Coroa.d37 = this.cond1.cond3.txtCoroa37.Text;
+            condDent.Coroa.d36 = this.cond1.cond3.txtCoroa36.Text;
+            condDent.Coroa.d35_75 = this.cond1.cond3.txtCoroa35.Text;
+            condDent.Coroa.d34_74 = this.cond1.cond3.txtCoroa34.Text;
+            condDent.Coroa.d33_73 = this.cond1.cond3.txtCoroa33.Text;
+            condDent.Coroa.d32_72 = this.cond1.cond3.txtCoroa32.Text;
+            condDent.Coroa.d31_71 = this.cond1.cond3.txtCoroa31.Text;
+            condDent.Coroa.d41_81 = this.txtCoroa41.Text;
+            condDent.Coroa.d42_82 = this.txtCoroa42.Text;
+            condDent.Coroa.d43_83 = this.txtCoroa43.Text;
+            condDent.Coroa.d44_84 = this.txtCoroa44.Text;
+            condDent.Coroa.d45_85 = this.txtCoroa45.Text;
+            condDent.Coroa.d46 = this.txtCoroa46.Text;
+            condDent.Coroa.d47 = this.txtCoroa47.Text;
+            condDent.Coroa.d48 = this.txtCoroa48.Text;
+            condDent.Raiz.d18 = this.cond1.txtRaiz18.Text;
+            condDent.Raiz.d17 = this.cond1.txtRaiz17.Text;
+            condDent.Raiz.d16 = this.cond1.txtRaiz16.Text;
+            condDent.Raiz.d15 = this.cond1.txtRaiz15.Text;
+            condDent.Raiz.d14 = this.cond1.txtRaiz14.Text;
+            condDent.Raiz.d13 = this.cond1.txtRaiz13.Text;
+            condDent.Raiz.d12 = this.cond1.txtRaiz12.Text;
+            condDent.Raiz.d11 = this.cond1.txtRaiz11.Text;
+            condDent.Raiz.d21 = this.cond1.cond2.txtRaiz21.Text;
+            condDent.Raiz.d22 = this.cond1.cond2.txtRaiz22.Text;
+            condDent.Raiz.d23 = this.cond1.cond2.txtRaiz23.Text;
+            condDent.Raiz.d24 = this.cond1.cond2.txtRaiz24.Text;
+            condDent.Raiz.d25 = this.cond1.cond2.txtRaiz25.Text;
+            condDent.Raiz.d26 = this.cond1.cond2.txtRaiz26.Text;
+            condDent.Raiz.d27 = this.cond1.cond2.txtRaiz27.Text;
+            condDent.Raiz.d28 = this.cond1.cond2.txtRaiz28.Text;
+            condDent.Raiz.d38 = this.cond1.cond3.txtRaiz38.Text;
+            condDent.Raiz.d37 = this.cond1.cond3.txtRaiz37.Text;
+            condDent.Raiz.d36 = this.cond1.cond3.txtRaiz36.Text;
+            condDent.Raiz.d35 = this.cond1.cond3.txtRaiz35.Text;
+            condDent.Raiz.d34 = this.cond1.cond3.txtRaiz34.Text;
+            condDent.Raiz.d33 = this.cond1.cond3.txtRaiz33.Text;
+            condDent.Raiz.d32 = this.cond1.cond3.txtRaiz32.Text;
+            condDent.Raiz.d31 = this.cond1.cond3.txtRaiz31.Text;
+            condDent.Raiz.d41 = this.txtRaiz41.Text;
+            condDent.Raiz.d42 = this.txtRaiz42.Text;
+            condDent.Raiz.d43 = this.txtRaiz43.Text;
+            condDent.Raiz.d44 = this.txtRaiz44.Text;
+            condDent.Raiz.d45 = this.txtRaiz45.Text;
+            condDent.Raiz.d46 = this.txtRaiz46.Text;
+            condDent.Raiz.d47 = this.txtRaiz47.Text;
+            condDent.Raiz.d48 = this.txtRaiz48.Text;
+            condDent.Tratamento.d18 = new ct_Trat { Trat = this.cond1.txtTrat18.Text };
+            condDent.Tratamento.d17 = new ct_Trat { Trat = this.cond1.txtTrat17.Text };
+            condDent.Tratamento.d16 = new ct_Trat { Trat = this.cond1.txtTrat16.Text };
+            condDent.Tratamento.d15_55 = new ct_Trat { Trat = this.cond1.txtTrat15.Text };
+            condDent.Tratamento.d14_54 = new ct_Trat { Trat = this.cond1.txtTrat14.Text };
+            condDent.Tratamento.d13_53 = new ct_Trat { Trat = this.cond1.txtTrat13.Text };
+            condDent.Tratamento.d12_52 = new ct_Trat { Trat = this.cond1.txtTrat12.Text };
+            condDent.Tratamento.d11_51 = new ct_Trat { Trat = this.cond1.txtTrat11.Text };
+            condDent.Tratamento.d21_61 = new ct_Trat { Trat = this.cond1.cond2.txtTrat21.Text };
+            condDent.Tratamento.d22_62 = new ct_Trat { Trat = this.cond1.cond2.txtTrat22.Text };
+            condDent.Tratamento.d23_63 = new ct_Trat { Trat = this.cond1.cond2.txtTrat23.Text };
+            condDent.Tratamento.d24_64 = new ct_Trat { Trat = this.cond1.cond2.txtTrat24.Text };
+            condDent.Tratamento.d25_65 = new ct_Trat { Trat = this.cond1.cond2.txtTrat25.Text };
+            condDent.Tratamento.d26 = new ct_Trat { Trat = this.cond1.cond2.txtTrat26.Text };
+            condDent.Tratamento.d27 = new ct_Trat { Trat = this.cond1.cond2.txtTrat27.Text };
+            condDent.Tratamento.d28 = new ct_Trat { Trat = this.cond1.cond2.txtTrat28.Text };
+            condDent.Tratamento.d38 = new ct_Trat { Trat = this.cond1.cond3.txtTrat38.Text };
+            condDent.Tratamento.d37 = new ct_Trat { Trat = this.cond1.cond3.txtTrat37.Text };
+            condDent.Tratamento.d36 = new ct_Trat { Trat = this.cond1.cond3.txtTrat36.Text };
+            condDent.Tratamento.d35_75 = new ct_Trat { Trat = this.cond1.cond3.txtTrat35.Text };
+            condDent.Tratamento.d34_74 = new ct_Trat { Trat = this.cond1.cond3.txtTrat34.Text };
+            condDent.Tratamento.d33_73 = new ct_Trat { Trat = this.cond1.cond3.txtTrat33.Text };
+            condDent.Tratamento.d32_72 = new ct_Trat { Trat = this.cond1.cond3.txtTrat32.Text };
+            condDent.Tratamento.d31_71 = new ct_Trat { Trat = this.cond1.cond3.txtTrat31.Text };
+            condDent.Tratamento.d41_81 = new ct_Trat { Trat = this.txtTrat41.Text };
+            condDent.Tratamento.d42_82 = new ct_Trat { Trat = this.txtTrat42.Text };
+            condDent.Tratamento.d43_83 = new ct_Trat { Trat = this.txtTrat43.Text };
+            condDent.Tratamento.d44_84 = new ct_Trat { Trat = this.txtTrat44.Text };
+            condDent.Tratamento.d45_85 = new ct_Trat { Trat = this.txtTrat45.Text };
+            condDent.Tratamento.d46 = new ct_Trat { Trat = this.txtTrat46.Text };
+            condDent.Tratamento.d47 = new ct_Trat { Trat = this.txtTrat47.Text };
+            condDent.Tratamento.d48 = new ct_Trat { Trat = this.txtTrat48.Text };
+            // The sheet's other screens step back with this one, so the next exam opens them afresh.
+            this.cond1.cond2.Hide();
+            this.cond1.cond3.Hide();
+            Hide();
+            FormsMethods.nextForm(prxfrm);
         }
 
         /// <summary>

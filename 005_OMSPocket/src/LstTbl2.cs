@@ -30,15 +30,42 @@ namespace OMSPocket
 			FormsMethods.VetForms.Clear();
 			FormsMethods.Inicializa.Add(false);
 			FormsMethods.VetIndex = 0;
+			this.prevForm.vet.Clear();
 			if (this.prevForm.cb1.Checked)
 			{
 				ExamExb item = new ExamExb();
 				FormsMethods.VetForms.Add(item);
+				this.prevForm.vet.Add(1);
 			}
 			if (this.prevForm.cb2.Checked)
 			{
 				AvalArtTemp item2 = new AvalArtTemp();
 				FormsMethods.VetForms.Add(item2);
+				this.prevForm.vet.Add(2);
+			}
+			// Each sheet is queued with its number in vet, so a sheet finds the next one at the
+			// position after its own number. The first page's cb5 and cb6 and this page's cb7,
+			// cb9, cb10 and cb12 name sheets OMSPocket does not have: they queue nothing.
+			if (this.prevForm.cb3.Checked)
+			{
+				FormsMethods.VetForms.Add(new MucBuc(this.prevForm, FormsMethods.frmInformGerais));
+				this.prevForm.vet.Add(3);
+			}
+			if (this.prevForm.cb4.Checked)
+			{
+				FormsMethods.VetForms.Add(new OpacEsm(this.prevForm, FormsMethods.frmInformGerais));
+				this.prevForm.vet.Add(4);
+			}
+			// CondDent opens its three other screens itself; the fourth saves all four.
+			if (this.cb8.Checked)
+			{
+				FormsMethods.VetForms.Add(new CondDent(this.prevForm, FormsMethods.frmInformGerais));
+				this.prevForm.vet.Add(8);
+			}
+			if (this.cb11.Checked)
+			{
+				FormsMethods.VetForms.Add(new AnomDent());
+				this.prevForm.vet.Add(11);
 			}
 			// Inicializa holds one false per selected sheet: the first was added above, this adds
 			// one for each further sheet.

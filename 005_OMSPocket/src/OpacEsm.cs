@@ -461,6 +461,17 @@ namespace OMSPocket
         }
         void btnGravar_Click(object sender, EventArgs e)
         {
+            Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d14 = txtDente14.Text;
+            Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d13 = txtDente13.Text;
+            Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d12 = txtDente12.Text;
+            Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d11 = txtDente11.Text;
+            Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d21 = txtDente21.Text;
+            Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d22 = txtDente22.Text;
+            Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d23 = txtDente23.Text;
+            Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d24 = txtDente24.Text;
+            Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d36 = txtDente36.Text;
+            Dados.Guia.AvaliacaoClinica.OpacidadeHipoplasia.d46 = txtDente46.Text;
+            FormsMethods.nextForm(prxfrm);
         }
         /// <summary>
         /// Copies the pressed digit into the box that last got focus; does nothing until some box

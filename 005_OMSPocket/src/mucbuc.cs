@@ -50,6 +50,13 @@ namespace OMSPocket
 
         private void btnGravar_Click(object sender, EventArgs e)
         {
+            Dados.Guia.AvaliacaoClinica.MucosaBucal.Cond1.CondicaoMucosa = txtCond1.Text;
+            Dados.Guia.AvaliacaoClinica.MucosaBucal.Loc1 = txtLoc1.Text;
+            Dados.Guia.AvaliacaoClinica.MucosaBucal.Cond2.CondicaoMucosa = txtCond2.Text;
+            Dados.Guia.AvaliacaoClinica.MucosaBucal.Loc2 = txtLoc2.Text;
+            Dados.Guia.AvaliacaoClinica.MucosaBucal.Cond3.CondicaoMucosa = txtCond3.Text;
+            Dados.Guia.AvaliacaoClinica.MucosaBucal.Loc3 = txtLoc3.Text;
+            FormsMethods.nextForm(prxfrm);
         }
 
         private void WriteTextBox(object sender, EventArgs e)
