@@ -114,6 +114,7 @@ namespace Tests
 
             exames.Items[0].Selected = true;
             Evento(exportar, "lstExams_DoubleClick");
+            Assert.Equal("Ana Souza  05/03/2010  10  Urbano", Controle<Label>(exportar, "lblTopo").Text);
             Assert.Equal(new[] { "..", "101|01/02/1998|12|12 anos|M|1|3|Não Há Contra-Indicação|", "102|01/02/1998|12|12 anos|M|1|3|Não Há Contra-Indicação|" },
                 Linhas(Controle<ListView>(exportar, "lstFichas")));
 
@@ -125,9 +126,10 @@ namespace Tests
         }
 
         [Fact]
-        public void ExportarExames_LogVazioAbreListaVazia()
+        public void ExportarExames_AntesDaPrimeiraTransferencia_AbreComOLogVazioDaInstalacao()
         {
-            Grava("Mensagens/Log/MsgBRILATIALog.oms");
+            // The log a fresh build lays down in the program's own folder, which no test touches.
+            File.Copy("../../../003_PocketBRILATIA/src/DesktopBRILATIA/bin/Debug/Mensagens/Log/MsgBRILATIALog.oms", "Mensagens/Log/MsgBRILATIALog.oms");
             Menu(principal, "Arquivo", "Exportar Exames");
             Assert.Empty(Controle<ListView>(principal.MdiChildren.OfType<frmExportFiles>().Single(), "lstExams").Items);
         }

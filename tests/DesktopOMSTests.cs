@@ -171,6 +171,7 @@ namespace Tests
             exames.Items[0].Selected = true;
             Evento(exportar, "lstExams_DoubleClick");
             Assert.True(fichas.Visible);
+            Assert.Equal("Ana Souza  05/03/2010  Centro  Urbano", Controle<Label>(exportar, "lblTopo").Text);
             Assert.Equal(new[] { "..", "101|01/02/1998|12|12 anos|F|1|3|Não Há Contra-Indicação|X", "102|01/02/1998|12|12 anos|F|1|3|Não Há Contra-Indicação|X" }, Linhas(fichas));
             fichas.Items[0].Selected = true;
             Evento(exportar, "lstFichas_DoubleClick");

@@ -239,16 +239,19 @@ namespace Tests
         }
 
         [Fact]
-        public void CondicoesDentarias_LetrasSoParaCoroasQuePodemSerDeciduas()
+        public void CondicoesDentarias_LetrasSoParaCoroasQuePodemSerDeciduas_9ParaTodas()
         {
             foreach (Form folha in new Form[] { new CondDent2(), new CondDent3() })
             {
                 var foco = folha.GetType().GetMethod("txtCoroaFocus", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
                 var quadrante = folha is CondDent2 ? "2" : "3";
+                // As a treatment box before it leaves the keypad: 9 off.
+                Controle<Button>(folha, "btn9").Enabled = false;
                 foco.Invoke(folha, new object[] { Controle<TextBox>(folha, "txtCoroa" + quadrante + "5"), EventArgs.Empty });
-                Assert.True(Controle<Button>(folha, "btnA").Enabled && Controle<Button>(folha, "btnG").Enabled);
+                Assert.True(Controle<Button>(folha, "btnA").Enabled && Controle<Button>(folha, "btnG").Enabled && Controle<Button>(folha, "btn9").Enabled);
                 foco.Invoke(folha, new object[] { Controle<TextBox>(folha, "txtCoroa" + quadrante + "6"), EventArgs.Empty });
                 Assert.False(Controle<Button>(folha, "btnA").Enabled || Controle<Button>(folha, "btnG").Enabled);
+                Assert.True(Controle<Button>(folha, "btn9").Enabled);
                 folha.Dispose();
             }
         }

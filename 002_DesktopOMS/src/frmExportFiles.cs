@@ -175,7 +175,7 @@ namespace DesktopOMS
         {
             if (lstExams.SelectedIndices.Count == 1)
             {
-                lblTopo.Text = lstExams.Items[lstExams.SelectedIndices[0]].Text + "  " + lstExams.Items[lstExams.SelectedIndices[0]].SubItems[0].Text + "  " + lstExams.Items[lstExams.SelectedIndices[0]].SubItems[1].Text + "  " + lstExams.Items[lstExams.SelectedIndices[0]].SubItems[2].Text;
+                lblTopo.Text = lstExams.Items[lstExams.SelectedIndices[0]].Text + "  " + lstExams.Items[lstExams.SelectedIndices[0]].SubItems[1].Text + "  " + lstExams.Items[lstExams.SelectedIndices[0]].SubItems[2].Text + "  " + lstExams.Items[lstExams.SelectedIndices[0]].SubItems[3].Text;
                 
                 //Insere Item para voltar para lista de exames
                 lstFichas.Items.Add("..");

@@ -231,9 +231,9 @@ namespace DesktopBRILATIA
             if (lstExams.SelectedIndices.Count == 1)
             {
                 lblTopo.Text = lstExams.Items[lstExams.SelectedIndices[0]].Text +
-                    "  " + lstExams.Items[lstExams.SelectedIndices[0]].SubItems[0].Text +
                     "  " + lstExams.Items[lstExams.SelectedIndices[0]].SubItems[1].Text +
-                    "  " + lstExams.Items[lstExams.SelectedIndices[0]].SubItems[2].Text;
+                    "  " + lstExams.Items[lstExams.SelectedIndices[0]].SubItems[2].Text +
+                    "  " + lstExams.Items[lstExams.SelectedIndices[0]].SubItems[3].Text;
                 // The ".." row is always item 0, and lstFichas_DoubleClick uses it to go back to
                 // the exam list.
                 lstFichas.Items.Add("..");

@@ -905,6 +905,7 @@ namespace PocketBRILATIA
             btn6.Enabled = true;
             btn7.Enabled = true;
             btn8.Enabled = true;
+            btn9.Enabled = true;
             btnT.Enabled = true;
 
             btnA.Enabled = decidua;
