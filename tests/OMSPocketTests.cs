@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using DesktopOMS;
@@ -40,6 +41,12 @@ namespace Tests
         static T Aberta<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().Last();
+        }
+
+        /// <summary>The sheet in front, VetForms[VetIndex], which must be a T.</summary>
+        static T Frente<T>() where T : Form
+        {
+            return Assert.IsType<T>(FormsMethods.VetForms[FormsMethods.VetIndex]);
         }
 
         static void Preenche(Control janela, params string[] campos)
@@ -148,23 +155,34 @@ namespace Tests
         }
 
         [Fact]
-        public void Fichas_CadaUmaGravaSuaSecao()
+        public void Fichas_TodasAsDozeEmOrdem_CadaUmaGravaSuaSecao()
         {
-            var submenu = Inicia(1, 2, 3, 4, 8, 11);
+            var submenu = Inicia(1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12);
             NovoExame(submenu, "0201", DateTime.Today.AddYears(-15));
-            Preenche(Aberta<ExamExb>(), "txtExEb", "0");
-            Clica(Aberta<ExamExb>(), "btnGravar");
-            Preenche(Aberta<AvalArtTemp>(), "txtSint", "0", "txtEst", "1", "txtMob", "0", "txtSens", "0");
-            Clica(Aberta<AvalArtTemp>(), "btnGravar");
-            var mucosa = Aberta<MucBuc>();
+            Preenche(Frente<ExamExb>(), "txtExEb", "0");
+            Clica(Frente<ExamExb>(), "btnGravar");
+            Preenche(Frente<AvalArtTemp>(), "txtSint", "0", "txtEst", "1", "txtMob", "0", "txtSens", "0");
+            Clica(Frente<AvalArtTemp>(), "btnGravar");
+            var mucosa = Frente<MucBuc>();
             Preenche(mucosa, "txtCond1", "1", "txtLoc1", "2", "txtCond2", "3", "txtLoc2", "4", "txtCond3", "5", "txtLoc3", "6");
             Clica(mucosa, "btnGravar");
-            var opacidade = Aberta<OpacEsm>();
+            var opacidade = Frente<OpacEsm>();
             Preenche(opacidade, "txtDente14", "1", "txtDente13", "2", "txtDente12", "3", "txtDente11", "4", "txtDente21", "5",
                 "txtDente22", "6", "txtDente23", "7", "txtDente24", "8", "txtDente36", "9", "txtDente46", "0");
             Clica(opacidade, "btnGravar");
+            Preenche(Frente<FluoDent>(), "txtFluo", "3");
+            Clica(Frente<FluoDent>(), "btnGravar");
+            // IPC's keypad writes the box that last had focus, its X among the codes.
+            var ipc = Frente<IPC>();
+            Preenche(ipc, "txtDente17", "1", "txtDente11", "2", "txtDente26", "3", "txtDente47", "4", "txtDente31", "0");
+            typeof(Control).GetMethod("OnGotFocus", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Controle<TextBox>(ipc, "txtDente36"), new object[] { EventArgs.Empty });
+            Clica(ipc, "btnX");
+            Clica(ipc, "btnGravar");
+            var perda = Frente<PerdaIns>();
+            Preenche(perda, "txtDente17", "0", "txtDente11", "1", "txtDente26", "2", "txtDente47", "9", "txtDente31", "3", "txtDente36", "4");
+            Clica(perda, "btnGravar");
 
-            var dentes = Aberta<CondDent>();
+            var dentes = Frente<CondDent>();
             Clica(dentes, "btnLimp");
             Preenche(dentes, "txtCoroa16", "1", "txtRaiz16", "2", "txtTrat16", "3");
             Clica(dentes, "btnAvanc");
@@ -178,11 +196,19 @@ namespace Tests
             Preenche(dentes.cond4, "txtCoroa48", "T");
             Clica(dentes.cond4, "btnGravar");
             Assert.False(dentes.cond2.Visible || dentes.cond3.Visible || dentes.cond4.Visible);
+            var protese = Frente<CondProt>();
+            Preenche(protese, "txtSup", "1", "txtInf", "5");
+            Clica(protese, "btnGravar");
+            Preenche(Frente<NecProt>(), "txtSup", "2", "txtInf", "0");
+            Clica(Frente<NecProt>(), "btnGravar");
 
-            var anomalias = Aberta<AnomDent>();
+            var anomalias = Frente<AnomDent>();
             Preenche(anomalias, "txtDent1", "1", "txtDent2", "2", "txtEsp1", "1", "txtEsp2", "2", "txtEsp3", "3", "txtEsp4", "4",
                 "txtEsp5", "5", "txtOclu1", "6", "txtOclu2", "7", "txtOclu3", "8", "txtOclu4", "2");
-            Responde(() => Clica(anomalias, "btnGravar"), "Yes");
+            Clica(anomalias, "btnGravar");
+            var cuidados = Frente<NecCuid>();
+            Preenche(cuidados, "txtCond", "1", "txtDor", "0", "txtOut", "9", "txtEnc", "1");
+            Responde(() => Clica(cuidados, "btnGravar"), "Yes");
             Fecha(submenu);
 
             var clinica = Le().LoteGuias.Single().AvaliacaoClinica;
@@ -201,6 +227,13 @@ namespace Tests
             var ad = clinica.AnomaliaDent;
             Assert.Equal(new[] { "12", "1", "2", "3", "4", "5", "6", "7", "8", "2" }, new[] { ad.Denticao, ad.Espaco.Apinhamento, ad.Espaco.Espacamento,
                 ad.Espaco.Diastema, ad.Espaco.IrregSup, ad.Espaco.IrregInf, ad.Oclusao.SobresSup, ad.Oclusao.SobresInf, ad.Oclusao.Mordida, ad.Oclusao.Molar });
+            Assert.Equal("3", clinica.FluoroseDentaria);
+            Assert.Equal("12340X", clinica.IPC.d17_16 + clinica.IPC.d11 + clinica.IPC.d26_27 + clinica.IPC.d47_46 + clinica.IPC.d31 + clinica.IPC.d36_37);
+            var pi = clinica.PerdaInsercao;
+            Assert.Equal("012934", pi.d17_16 + pi.d11 + pi.d26_27 + pi.d47_46 + pi.d31 + pi.d36_37);
+            Assert.Equal(new[] { "1", "5", "2", "0" }, new[] { clinica.CondProt.Sup, clinica.CondProt.Inf, clinica.NecProt.Sup, clinica.NecProt.Inf });
+            var nc = clinica.NecCuidado;
+            Assert.Equal(new[] { "1", "0", "9", "1" }, new[] { nc.CondPotFatal, nc.Dor, nc.OutraCond, nc.Encaminhamento });
         }
 
         [Fact]

@@ -109,7 +109,7 @@ namespace OMSPocket
 			base.Controls.Add(this.lblEst);
 			base.Controls.Add(this.txtSint);
 			base.Controls.Add(this.lblSint);
-			FormsMethods.teclado(this, 125, new EventHandler(this.btnGravar_Click), this.txtSint, this.txtEst, this.txtMob, this.txtSens);
+			FormsMethods.teclado(this, 125, "1234567890", new EventHandler(this.btnGravar_Click), this.txtSint, this.txtEst, this.txtMob, this.txtSens);
 			base.Location = new System.Drawing.Point(0, 0);
 			base.Name = "AvalArtTemp";
 			this.Text = "Articulação Temporomandibular";

@@ -81,6 +81,8 @@ namespace OMSPocket
             guia.AvaliacaoClinica.MucosaBucal.Cond2 = new ct_Condicao();
             guia.AvaliacaoClinica.MucosaBucal.Cond3 = new ct_Condicao();
             guia.AvaliacaoClinica.OpacidadeHipoplasia = new ct_OpacidadeHipoplasia();
+            guia.AvaliacaoClinica.IPC = new ct_Periodontal();
+            guia.AvaliacaoClinica.PerdaInsercao = new ct_Periodontal();
             guia.AvaliacaoClinica.CondDent = new ct_CondDent();
             guia.AvaliacaoClinica.CondDent.Coroa = new ct_Coroa();
             guia.AvaliacaoClinica.CondDent.Raiz = new ct_Raiz();
@@ -88,6 +90,9 @@ namespace OMSPocket
             guia.AvaliacaoClinica.AnomaliaDent = new ct_AnomDent();
             guia.AvaliacaoClinica.AnomaliaDent.Espaco = new ct_Espaco();
             guia.AvaliacaoClinica.AnomaliaDent.Oclusao = new ct_Oclusao();
+            guia.AvaliacaoClinica.CondProt = new ct_CondProt();
+            guia.AvaliacaoClinica.NecProt = new ct_NecProt();
+            guia.AvaliacaoClinica.NecCuidado = new ct_NecCuidado();
         }
 
         /*********************************************************************

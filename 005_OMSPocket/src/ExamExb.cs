@@ -52,7 +52,7 @@ namespace OMSPocket
 			base.ClientSize = new Size(240, 320);
 			base.Controls.Add(this.txtExEb);
 			base.Controls.Add(this.lblExEb);
-			FormsMethods.teclado(this, 110, new EventHandler(this.btnGravar_Click), this.txtExEb);
+			FormsMethods.teclado(this, 110, "1234567890", new EventHandler(this.btnGravar_Click), this.txtExEb);
 			base.Location = new System.Drawing.Point(0, 0);
 			base.Name = "ExamExb";
 			this.Text = "Exame Extra-Bucal";

@@ -85,24 +85,25 @@ namespace OMSPocket
         }
 
         /// <summary>
-        /// Teclado e botões das telas feitas aqui: os botões 1 a 9 em três linhas a partir de y, o 0
-        /// embaixo, e abaixo deles ANT (esconde a tela, como nas outras fichas, e a anterior volta à
-        /// frente) e GRAVAR. Cada dígito vai para a caixa que teve o foco por último; numa caixa
-        /// cheia recomeça pelo dígito, e uma caixa que enche passa o foco adiante.
+        /// Teclado e botões das telas feitas aqui: as teclas da ficha em linhas de três a partir de y,
+        /// a última sozinha embaixo (o 0), e abaixo delas ANT (esconde a tela, como nas outras
+        /// fichas, e a anterior volta à frente) e GRAVAR. Cada tecla vai para a caixa que teve o foco
+        /// por último; numa caixa cheia recomeça pela tecla, e uma caixa que enche passa o foco adiante.
         /// </summary>
-        public static void teclado(Form tela, int y, System.EventHandler gravar, params TextBox[] caixas)
+        public static void teclado(Form tela, int y, string teclas, System.EventHandler gravar, params TextBox[] caixas)
         {
             TextBox[] txtFocus = new TextBox[1];
             foreach (TextBox caixa in caixas)
                 caixa.GotFocus += delegate { txtFocus[0] = caixa; };
-            for (int i = 0; i < 10; i++)
+            int ultima = teclas.Length - 1;
+            for (int i = 0; i <= ultima; i++)
             {
                 Button btn = new Button();
-                btn.Location = i < 9 ? new System.Drawing.Point(79 + 30 * (i % 3), y + 30 * (i / 3)) : new System.Drawing.Point(109, y + 90);
-                btn.Name = "btn" + (i + 1) % 10;
+                btn.Location = i < ultima ? new System.Drawing.Point(79 + 30 * (i % 3), y + 30 * (i / 3)) : new System.Drawing.Point(109, y + 30 * ((ultima - 1) / 3 + 1));
+                btn.Name = "btn" + teclas[i];
                 btn.Size = new System.Drawing.Size(23, 23);
                 btn.TabIndex = 20 + i;
-                btn.Text = ((i + 1) % 10).ToString();
+                btn.Text = teclas[i].ToString();
                 btn.Click += delegate { escreveTeclado(txtFocus[0], btn); };
                 tela.Controls.Add(btn);
             }

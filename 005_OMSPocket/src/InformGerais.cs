@@ -155,7 +155,7 @@ namespace OMSPocket
 			base.Controls.Add(this.lbGrpEtn);
 			base.Controls.Add(this.txtID);
 			base.Controls.Add(this.lbID);
-			FormsMethods.teclado(this, 135, new EventHandler(this.btnGravar_Click), this.txtID, this.txtGrupoEtn, this.txtOcupacao);
+			FormsMethods.teclado(this, 135, "1234567890", new EventHandler(this.btnGravar_Click), this.txtID, this.txtGrupoEtn, this.txtOcupacao);
 			base.Location = new System.Drawing.Point(0, 0);
 			base.Name = "InformGerais";
 			this.Text = "Informações Gerais";

@@ -44,8 +44,7 @@ namespace OMSPocket
 				this.prevForm.vet.Add(2);
 			}
 			// Each sheet is queued with its number in vet, so a sheet finds the next one at the
-			// position after its own number. The first page's cb5 and cb6 and this page's cb7,
-			// cb9, cb10 and cb12 name sheets OMSPocket does not have: they queue nothing.
+			// position after its own number.
 			if (this.prevForm.cb3.Checked)
 			{
 				FormsMethods.VetForms.Add(new MucBuc(this.prevForm, FormsMethods.frmInformGerais));
@@ -56,16 +55,46 @@ namespace OMSPocket
 				FormsMethods.VetForms.Add(new OpacEsm(this.prevForm, FormsMethods.frmInformGerais));
 				this.prevForm.vet.Add(4);
 			}
+			if (this.prevForm.cb5.Checked)
+			{
+				FormsMethods.VetForms.Add(new FluoDent(this.prevForm, FormsMethods.frmInformGerais));
+				this.prevForm.vet.Add(5);
+			}
+			if (this.prevForm.cb6.Checked)
+			{
+				FormsMethods.VetForms.Add(new IPC(this.prevForm, FormsMethods.frmInformGerais));
+				this.prevForm.vet.Add(6);
+			}
+			if (this.cb7.Checked)
+			{
+				FormsMethods.VetForms.Add(new PerdaIns(this.prevForm, FormsMethods.frmInformGerais));
+				this.prevForm.vet.Add(7);
+			}
 			// CondDent opens its three other screens itself; the fourth saves all four.
 			if (this.cb8.Checked)
 			{
 				FormsMethods.VetForms.Add(new CondDent(this.prevForm, FormsMethods.frmInformGerais));
 				this.prevForm.vet.Add(8);
 			}
+			if (this.cb9.Checked)
+			{
+				FormsMethods.VetForms.Add(new CondProt(this.prevForm, FormsMethods.frmInformGerais));
+				this.prevForm.vet.Add(9);
+			}
+			if (this.cb10.Checked)
+			{
+				FormsMethods.VetForms.Add(new NecProt(this.prevForm, FormsMethods.frmInformGerais));
+				this.prevForm.vet.Add(10);
+			}
 			if (this.cb11.Checked)
 			{
 				FormsMethods.VetForms.Add(new AnomDent());
 				this.prevForm.vet.Add(11);
+			}
+			if (this.cb12.Checked)
+			{
+				FormsMethods.VetForms.Add(new NecCuid(this.prevForm, FormsMethods.frmInformGerais));
+				this.prevForm.vet.Add(12);
 			}
 			// Inicializa holds one false per selected sheet: the first was added above, this adds
 			// one for each further sheet.
