@@ -38,12 +38,13 @@ namespace OMSPocket
 		}
 		private void btnGravar_Click(object sender, EventArgs e)
 		{
-			this.Sextantes.d17_16 = this.txtDente17.Text;
-			this.Sextantes.d11 = this.txtDente11.Text;
-			this.Sextantes.d26_27 = this.txtDente26.Text;
-			this.Sextantes.d47_46 = this.txtDente47.Text;
-			this.Sextantes.d31 = this.txtDente31.Text;
-			this.Sextantes.d36_37 = this.txtDente36.Text;
+			ct_Periodontal sextantes = this.Sextantes;
+			sextantes.d17_16 = this.txtDente17.Text;
+			sextantes.d11 = this.txtDente11.Text;
+			sextantes.d26_27 = this.txtDente26.Text;
+			sextantes.d47_46 = this.txtDente47.Text;
+			sextantes.d31 = this.txtDente31.Text;
+			sextantes.d36_37 = this.txtDente36.Text;
 			FormsMethods.nextForm(this.prxfrm);
 		}
 		/// <summary>
