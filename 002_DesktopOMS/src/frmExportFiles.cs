@@ -268,19 +268,15 @@ namespace DesktopOMS
 
         private void frmExportFiles_Leave(object sender, EventArgs e)
         {
-            // This path is relative, so it resolves against the current working directory, not the
-            // startup path used elsewhere.
-            var msgDir = new DirectoryInfo("Mensagens");
+            // This path is built from the startup path, the same folder Load reads from.
+            var msgDir = new DirectoryInfo(Application.StartupPath + "\\Mensagens");
 
             //Conjunto de arquivos de Mensagem OMS
             var msgFiles = msgDir.GetFiles("*.oms");
 
-            // Every .oms file is removed first, then all loaded messages are rewritten into the
-            // single MSGOMS.oms. After this, the next Load finds only that one file.
-            foreach (FileInfo f in msgFiles)
-            {
-                f.Delete();
-            }
+            // All loaded messages are first written to a temporary file, then every .oms file is
+            // removed and the temporary file becomes the single MSGOMS.oms. After this, the next
+            // Load finds only that one file.
 
             //Monta o Levantamento OMS com conjunto de Mensagens OMS anteriormente obtido
             LevantamentoOMS lev = new LevantamentoOMS();
@@ -288,12 +284,20 @@ namespace DesktopOMS
             lev.MensagemOMS = lstMsg.ToArray();
 
             //Cria um único arquivo do tipo Mensagem com todas as mensagens, para ser reenviado se necessário
-            XmlWriter xmlwriter1 = XmlWriter.Create(Application.StartupPath + "\\Mensagens\\MSGOMS.oms");
+            string tmpMsgPath = Application.StartupPath + "\\Mensagens\\MSGOMS.tmp";
             XmlSerializer xmlser1 = new XmlSerializer(typeof(LevantamentoOMS));
 
             //Escreve mensagem OMS do tipo Mensagem
-            xmlser1.Serialize(xmlwriter1, lev);
-            xmlwriter1.Close();
+            using (XmlWriter xmlwriter1 = XmlWriter.Create(tmpMsgPath))
+            {
+                xmlser1.Serialize(xmlwriter1, lev);
+            }
+
+            foreach (FileInfo f in msgFiles)
+            {
+                f.Delete();
+            }
+            File.Move(tmpMsgPath, Application.StartupPath + "\\Mensagens\\MSGOMS.oms");
 
         }
 
@@ -325,12 +329,12 @@ namespace DesktopOMS
         }
 
         /// <summary>
-        /// "Incluir" exports into an existing file chosen by the user. Export still builds from the
-        /// base spreadsheet and saves over that file.
+        /// "Incluir" exports into an existing file chosen by the user. Export opens that file,
+        /// appends the selected exams and saves it in place.
         /// </summary>
         private void openExportExcel972003_FileOk(object sender, CancelEventArgs e)
         {
-            Export(Application.StartupPath + "\\BaseSpreadSheetOMS\\BaseSpreadSheetOMS.xls", openExportExcel972003.FileName);
+            Export(openExportExcel972003.FileName, openExportExcel972003.FileName);
         }
 
         private void excel2007ToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -340,7 +344,7 @@ namespace DesktopOMS
 
         private void openExportExcel2007_FileOk(object sender, CancelEventArgs e)
         {
-            Export(Application.StartupPath + "\\BaseSpreadSheetOMS\\BaseSpreadSheetOMS.xlsx", openExportExcel2007.FileName);
+            Export(openExportExcel2007.FileName, openExportExcel2007.FileName);
         }
     }
     
