@@ -62,9 +62,17 @@ namespace DesktopOMS
             {
                 // Pull the device's message into Mensagens before pushing the survey file, because
                 // both use the same device path and the push overwrites it.
-                m_rapi.CopyFileFromDevice(@"Mensagens\MSG" + DateTime.Now.ToString("ddMMyyyyhhmmss") + ".oms", @"\Program Files\OMSPocket\Mensagens\MensagemOMS.oms", true);
-                m_rapi.CopyFileToDevice(@"appData\Xmls\MensagemLevantamento.xml", @"\Program Files\OMSPocket\Mensagens\MensagemOMS.oms", true);
-                MessageBox.Show("Mensagem copiada com Sucesso!");
+                try
+                {
+                    if (m_rapi.DeviceFileExists(@"\Program Files\OMSPocket\Mensagens\MensagemOMS.oms"))
+                        m_rapi.CopyFileFromDevice(@"Mensagens\MSG" + DateTime.Now.ToString("ddMMyyyyhhmmss") + ".oms", @"\Program Files\OMSPocket\Mensagens\MensagemOMS.oms", true);
+                    m_rapi.CopyFileToDevice(@"appData\Xmls\MensagemLevantamento.xml", @"\Program Files\OMSPocket\Mensagens\MensagemOMS.oms", true);
+                    MessageBox.Show("Mensagem copiada com Sucesso!");
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Erro ao copiar mensagem! " + ex.Message);
+                }
             }
         }
 

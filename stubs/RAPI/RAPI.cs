@@ -23,6 +23,11 @@ namespace OpenNETCF.Desktop.Communication
             return Path.Combine(raiz, deviceFileName.Replace('\\', '/').TrimStart('/'));
         }
 
+        public bool DeviceFileExists(string remoteFileName)
+        {
+            return File.Exists(CaminhoNoDispositivo(remoteFileName));
+        }
+
         public void CopyFileFromDevice(string localFileName, string deviceFileName, bool overwrite)
         {
             File.Copy(CaminhoNoDispositivo(deviceFileName), localFileName, overwrite);
