@@ -66,11 +66,11 @@ namespace PocketBRILATIA
             // edits to that object before the write would show up in the log.
             log.Cabecalho = cabecalho;
             MensagemBRILATIAExamesBRILATIAMsgLog MsgLogItem = new MensagemBRILATIAExamesBRILATIAMsgLog();
-            // The file name begins with the current time down to the second, using a 12-hour clock
-            // with no AM/PM marker, so two sessions closed at the same clock reading twelve hours
-            // apart in one day get the same name. Convert.ToDateTime throws if DataLevantamento
+            // The file name begins with the current time down to the second, using a 24-hour clock,
+            // so sessions closed at the same clock reading in the morning and afternoon of one day
+            // get different names. Convert.ToDateTime throws if DataLevantamento
             // cannot be parsed as a date, and that happens before the log is written.
-            MsgPath = DateTime.Now.ToString("dd_MM_yy_hh_mm_ss") + @"MsgBRILATIA" + cabecalho.CodExaminador + @"_" + Convert.ToDateTime(cabecalho.DataLevantamento).ToString("dd_MM_yyyy") + @"_" + cabecalho.LocGeo + @"_" + cabecalho.TipoLoc + @"_.oms";
+            MsgPath = DateTime.Now.ToString("dd_MM_yy_HH_mm_ss") + @"MsgBRILATIA" + cabecalho.CodExaminador + @"_" + Convert.ToDateTime(cabecalho.DataLevantamento).ToString("dd_MM_yyyy") + @"_" + cabecalho.LocGeo + @"_" + cabecalho.TipoLoc + @"_.oms";
             MsgLogItem.Path = MsgPath;
             log.Item = MsgLogItem;
             
