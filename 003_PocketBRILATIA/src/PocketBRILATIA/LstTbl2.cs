@@ -29,6 +29,8 @@ namespace PocketBRILATIA
         private void btnGravar_Click(object sender, EventArgs e)
         {
             FormsMethods.VetForms.Clear();
+            FormsMethods.Inicializa.Clear();
+            FormsMethods.Altera.Clear();
             // One flag entry is added here for the first sheet, and the loop below adds one per
             // further sheet, so three queued sheets add three entries.
             FormsMethods.Inicializa.Add(false);
