@@ -52,11 +52,11 @@ namespace BRILATIA_WM6.Fichas
         private void btnGravar_Click(object sender, EventArgs e)
         {
             // Copies all four fields into the shared exam record before moving on, and disabled
-            // fields are saved with whatever text they still hold.
+            // fields are saved empty.
             ControleDados.FichaBRILATIA.AvaliacaoClinica.AvaliacaoArticulacaoTemporoMandibular.Sintomas.atb_Sintomas = txtSintomas.Text;
-            ControleDados.FichaBRILATIA.AvaliacaoClinica.AvaliacaoArticulacaoTemporoMandibular.Sintomas.Estalido = txtEstalidos.Text;
-            ControleDados.FichaBRILATIA.AvaliacaoClinica.AvaliacaoArticulacaoTemporoMandibular.Sintomas.MobilidadeMandibularReduzida = txtMobilidadeMandibular.Text;
-            ControleDados.FichaBRILATIA.AvaliacaoClinica.AvaliacaoArticulacaoTemporoMandibular.Sintomas.SensibilidadePalpacao = txtSensibilidadePalpacao.Text;
+            ControleDados.FichaBRILATIA.AvaliacaoClinica.AvaliacaoArticulacaoTemporoMandibular.Sintomas.Estalido = txtEstalidos.Enabled ? txtEstalidos.Text : String.Empty;
+            ControleDados.FichaBRILATIA.AvaliacaoClinica.AvaliacaoArticulacaoTemporoMandibular.Sintomas.MobilidadeMandibularReduzida = txtMobilidadeMandibular.Enabled ? txtMobilidadeMandibular.Text : String.Empty;
+            ControleDados.FichaBRILATIA.AvaliacaoClinica.AvaliacaoArticulacaoTemporoMandibular.Sintomas.SensibilidadePalpacao = txtSensibilidadePalpacao.Enabled ? txtSensibilidadePalpacao.Text : String.Empty;
             ControleFormularios.MostraProximaFicha();
         }
 
