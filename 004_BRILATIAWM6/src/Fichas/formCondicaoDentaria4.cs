@@ -881,7 +881,7 @@ namespace BRILATIA_WM6.Fichas
             this.lbl6.Location = new System.Drawing.Point(169, 30);
             this.lbl6.Name = "lbl6";
             this.lbl6.Size = new System.Drawing.Size(20, 20);
-            this.lbl6.Text = "53";
+            this.lbl6.Text = "83";
             this.lbl6.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // lbl5
@@ -890,7 +890,7 @@ namespace BRILATIA_WM6.Fichas
             this.lbl5.Location = new System.Drawing.Point(144, 30);
             this.lbl5.Name = "lbl5";
             this.lbl5.Size = new System.Drawing.Size(20, 20);
-            this.lbl5.Text = "54";
+            this.lbl5.Text = "84";
             this.lbl5.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // lbl4
@@ -899,7 +899,7 @@ namespace BRILATIA_WM6.Fichas
             this.lbl4.Location = new System.Drawing.Point(119, 30);
             this.lbl4.Name = "lbl4";
             this.lbl4.Size = new System.Drawing.Size(20, 20);
-            this.lbl4.Text = "55";
+            this.lbl4.Text = "85";
             this.lbl4.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // lbl7
@@ -908,7 +908,7 @@ namespace BRILATIA_WM6.Fichas
             this.lbl7.Location = new System.Drawing.Point(194, 30);
             this.lbl7.Name = "lbl7";
             this.lbl7.Size = new System.Drawing.Size(20, 20);
-            this.lbl7.Text = "52";
+            this.lbl7.Text = "82";
             this.lbl7.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // lbl8
@@ -917,7 +917,7 @@ namespace BRILATIA_WM6.Fichas
             this.lbl8.Location = new System.Drawing.Point(219, 30);
             this.lbl8.Name = "lbl8";
             this.lbl8.Size = new System.Drawing.Size(20, 20);
-            this.lbl8.Text = "51";
+            this.lbl8.Text = "81";
             this.lbl8.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // lbl10
