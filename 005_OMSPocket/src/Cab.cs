@@ -240,9 +240,8 @@ namespace OMSPocket
 				Dados.Cabecalho.CodExaminador = this.txtExam.Text;
 				Dados.Cabecalho.LocGeo = this.txtLoc.Text;
 				Dados.Cabecalho.TipoLoc = this.txtTploc.Text;
-				// The survey date is taken from today's date in dd/MM/yyyy form, not from the date
-				// picker.
-				Dados.Cabecalho.DataLevantamento = System.DateTime.Today.Date.ToString("dd/MM/yyyy");
+				// The survey date is taken from the date picker in dd/MM/yyyy form.
+				Dados.Cabecalho.DataLevantamento = this.dtpDataExame.Value.Date.ToString("dd/MM/yyyy");
 				// Reads the whole message file, replaces only the last message's header and writes
 				// the file back, so earlier messages are kept.
 				TextReader textReader = new StreamReader("\\Program Files\\OMSPocket\\Mensagens\\MensagemOMS.oms");
