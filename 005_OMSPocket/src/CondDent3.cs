@@ -84,10 +84,16 @@ namespace OMSPocket {
 		{
 			InitializeComponent();
 			// Tooth 38 is the first field entered, matching the order followed by the TextChanged
-			// handlers.
-			txtCoroa38.Focus();
+			// handlers. Focus is given once the form is first shown.
+			this.Activated += new System.EventHandler(this.CondDent3_Activated);
 			f = lt;
 			cond1 = cd1;
+		}
+
+		private void CondDent3_Activated(object sender, System.EventArgs e)
+		{
+			this.Activated -= new System.EventHandler(this.CondDent3_Activated);
+			txtCoroa38.Focus();
 		}
 		/// <summary>
 		/// Shows the next page held by cond1 without hiding this one, so entries here stay in
