@@ -457,6 +457,11 @@ namespace OMSPocket
             InitializeComponent();
             this.f = lt;
             this.f2 = ig;
+            this.Activated += new EventHandler(this.OpacEsm_Activated);
+        }
+        private void OpacEsm_Activated(object sender, EventArgs e)
+        {
+            this.Activated -= new EventHandler(this.OpacEsm_Activated);
             txtDente14.Focus();
         }
         void btnGravar_Click(object sender, EventArgs e)
