@@ -405,7 +405,7 @@ namespace PocketBRILATIA
         {
 
 
-            if (txtCoroa38.Text == "0" && txtRaiz38.Text == "0" || txtRaiz38.Text == "8")
+            if (txtCoroa38.Text == "0" && (txtRaiz38.Text == "0" || txtRaiz38.Text == "8"))
                 btnAvanc.Focus();
             else
                 BotoesTratamento(sender);
@@ -417,7 +417,7 @@ namespace PocketBRILATIA
         /// </summary>
         private void txtBoxTrat37_GotFocus(object sender, EventArgs e)
         {
-            if (txtCoroa37.Text == "0" && txtRaiz37.Text == "0" || txtRaiz37.Text == "8")
+            if (txtCoroa37.Text == "0" && (txtRaiz37.Text == "0" || txtRaiz37.Text == "8"))
                 txtCoroa38.Focus();
             else
                 BotoesTratamento(sender);
@@ -425,7 +425,7 @@ namespace PocketBRILATIA
 
         private void txtBoxTrat36_GotFocus(object sender, EventArgs e)
         {
-            if (txtCoroa36.Text == "0" && txtRaiz36.Text == "0" || txtRaiz36.Text == "8")
+            if (txtCoroa36.Text == "0" && (txtRaiz36.Text == "0" || txtRaiz36.Text == "8"))
                 txtCoroa37.Focus();
             else
                 BotoesTratamento(sender);
