@@ -49,9 +49,12 @@ namespace PDA
 
         private void btnGravar_Click(object sender, System.EventArgs e)
         {
-            // Created on the first save and reused, so later saves show the same instance.
+            // Created on the first save and reused while it stays open, so later saves show the same instance.
             if (NextForm == null)
+            {
                 NextForm = new OpacEsm();
+                NextForm.Closed += delegate { NextForm = null; };
+            }
 
             NextForm.Show();
         }
