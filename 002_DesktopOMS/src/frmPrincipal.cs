@@ -65,8 +65,8 @@ namespace DesktopOMS
                 try
                 {
                     if (m_rapi.DeviceFileExists(@"\Program Files\OMSPocket\Mensagens\MensagemOMS.oms"))
-                        m_rapi.CopyFileFromDevice(@"Mensagens\MSG" + DateTime.Now.ToString("ddMMyyyyhhmmss") + ".oms", @"\Program Files\OMSPocket\Mensagens\MensagemOMS.oms", true);
-                    m_rapi.CopyFileToDevice(@"appData\Xmls\MensagemLevantamento.xml", @"\Program Files\OMSPocket\Mensagens\MensagemOMS.oms", true);
+                        m_rapi.CopyFileFromDevice(Application.StartupPath + @"\Mensagens\MSG" + DateTime.Now.ToString("ddMMyyyyhhmmss") + ".oms", @"\Program Files\OMSPocket\Mensagens\MensagemOMS.oms", true);
+                    m_rapi.CopyFileToDevice(Application.StartupPath + @"\appData\Xmls\MensagemLevantamento.xml", @"\Program Files\OMSPocket\Mensagens\MensagemOMS.oms", true);
                     MessageBox.Show("Mensagem copiada com Sucesso!");
                 }
                 catch (Exception ex)
@@ -84,12 +84,12 @@ namespace DesktopOMS
 
         private void frmPrincipal_Load(object sender, EventArgs e)
         {
-            // Create does nothing when the folder already exists. Relative paths resolve against
-            // the current working directory, which the transfer's relative paths also rely on.
-            var pasta = new DirectoryInfo("Mensagens");
+            // Create does nothing when the folder already exists. Both folders lie under the
+            // startup path, where the transfer, the import and the export form use them.
+            var pasta = new DirectoryInfo(Path.Combine(Application.StartupPath, "Mensagens"));
             pasta.Create();
 
-            var tmp = new DirectoryInfo("tmp");
+            var tmp = new DirectoryInfo(Path.Combine(Application.StartupPath, "tmp"));
             tmp.Create();
         }
 

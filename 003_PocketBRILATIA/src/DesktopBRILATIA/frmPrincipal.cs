@@ -55,24 +55,31 @@ namespace DesktopBRILATIA
                 MessageBox.Show("Not connected!");
             else
             {
-                //Copia o log dos levantamentos e cada mensagem que ele indica.
-                m_rapi.CopyFileFromDevice(@"Mensagens\Log\MsgBRILATIALog.oms", @"\Program Files\PocketBRILATIA\Mensagens\MsgBRILATIALog.oms", true);
-                TextReader txtReader = new StreamReader(@"Mensagens\Log\MsgBRILATIALog.oms");
-                MensagemBRILATIA log = (MensagemBRILATIA)new XmlSerializer(typeof(MensagemBRILATIA)).Deserialize(txtReader);
-                txtReader.Close();
-                foreach (MensagemBRILATIAExamesBRILATIA exame in log.ExamesBRILATIA ?? new MensagemBRILATIAExamesBRILATIA[0])
+                try
                 {
-                    string path = ((MensagemBRILATIAExamesBRILATIAMsgLog)exame.Item).Path;
-                    m_rapi.CopyFileFromDevice(@"Mensagens\" + path, @"\Program Files\PocketBRILATIA\Mensagens\" + path, true);
+                    //Copia o log dos levantamentos e cada mensagem que ele indica.
+                    m_rapi.CopyFileFromDevice(Application.StartupPath + @"\Mensagens\Log\MsgBRILATIALog.oms", @"\Program Files\PocketBRILATIA\Mensagens\MsgBRILATIALog.oms", true);
+                    TextReader txtReader = new StreamReader(Application.StartupPath + @"\Mensagens\Log\MsgBRILATIALog.oms");
+                    MensagemBRILATIA log = (MensagemBRILATIA)new XmlSerializer(typeof(MensagemBRILATIA)).Deserialize(txtReader);
+                    txtReader.Close();
+                    foreach (MensagemBRILATIAExamesBRILATIA exame in log.ExamesBRILATIA ?? new MensagemBRILATIAExamesBRILATIA[0])
+                    {
+                        string path = ((MensagemBRILATIAExamesBRILATIAMsgLog)exame.Item).Path;
+                        m_rapi.CopyFileFromDevice(Application.StartupPath + @"\Mensagens\" + path, @"\Program Files\PocketBRILATIA\Mensagens\" + path, true);
+                    }
+                    MessageBox.Show("Mensagem copiada com Sucesso!");
                 }
-                MessageBox.Show("Mensagem copiada com Sucesso!");
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Erro ao copiar mensagem! " + ex.Message);
+                }
             }
         }
 
         private void frmPrincipal_Load(object sender, EventArgs e)
         {
             // Cria as pastas onde a transferência grava o log e as mensagens.
-            new DirectoryInfo(Path.Combine("Mensagens", "Log")).Create();
+            new DirectoryInfo(Path.Combine(Application.StartupPath, "Mensagens", "Log")).Create();
         }
         #endregion
 
