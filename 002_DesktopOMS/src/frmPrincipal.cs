@@ -65,7 +65,7 @@ namespace DesktopOMS
                 try
                 {
                     if (m_rapi.DeviceFileExists(@"\Program Files\OMSPocket\Mensagens\MensagemOMS.oms"))
-                        m_rapi.CopyFileFromDevice(Application.StartupPath + @"\Mensagens\MSG" + DateTime.Now.ToString("ddMMyyyyhhmmss") + ".oms", @"\Program Files\OMSPocket\Mensagens\MensagemOMS.oms", true);
+                        m_rapi.CopyFileFromDevice(Application.StartupPath + @"\Mensagens\MSG" + DateTime.Now.ToString("ddMMyyyyHHmmss") + ".oms", @"\Program Files\OMSPocket\Mensagens\MensagemOMS.oms", true);
                     m_rapi.CopyFileToDevice(Application.StartupPath + @"\appData\Xmls\MensagemLevantamento.xml", @"\Program Files\OMSPocket\Mensagens\MensagemOMS.oms", true);
                     MessageBox.Show("Mensagem copiada com Sucesso!");
                 }
@@ -98,11 +98,10 @@ namespace DesktopOMS
             var cont = 0;
             foreach(var arq in ofdProcuraExame.FileNames)
             {
-                // Every file in one batch gets the same second-resolution timestamp (12-hour "hh",
-                // no AM/PM), so the counter keeps the names distinct. For example, MSG25031410301
-                // 5imp0.oms and ...imp1.oms. File.Copy without overwrite throws if the name
-                // already exists.
-                File.Copy(arq, Application.StartupPath + @"\Mensagens\MSG" + DateTime.Now.ToString("ddMMyyyyhhmmss") + "imp" + (cont++).ToString() + ".oms");
+                // Every file in one batch gets the same second-resolution timestamp (24-hour "HH"),
+                // so the counter keeps the names distinct. For example, MSG250314103015imp0.oms
+                // and ...imp1.oms. File.Copy without overwrite throws if the name already exists.
+                File.Copy(arq, Application.StartupPath + @"\Mensagens\MSG" + DateTime.Now.ToString("ddMMyyyyHHmmss") + "imp" + (cont++).ToString() + ".oms");
             }
         }
         #endregion

@@ -52,9 +52,9 @@ namespace PocketBRILATIA
             exame.Cabecalho = Dados.Cabecalho;
             // criar caminho
             MensagemBRILATIAExamesBRILATIAMsgLog msgLog = new MensagemBRILATIAExamesBRILATIAMsgLog();
-            // The name starts with the save time in 12-hour form (hh), then examiner, survey date,
+            // The name starts with the save time in 24-hour form (HH), then examiner, survey date,
             // location and type. For example, "05_03_10_02_15_30MsgBRILATIA7_04_03_2010_12_3_.oms".
-            MsgPath = DateTime.Now.ToString("dd_MM_yy_hh_mm_ss") + "MsgBRILATIA" + cabecalho.CodExaminador + "_" +
+            MsgPath = DateTime.Now.ToString("dd_MM_yy_HH_mm_ss") + "MsgBRILATIA" + cabecalho.CodExaminador + "_" +
                         System.Convert.ToDateTime(cabecalho.DataLevantamento).ToString("dd_MM_yyyy") + "_" + cabecalho.LocGeo + "_" +
                         cabecalho.TipoLoc + "_.oms";
             msgLog.Path = MsgPath;

@@ -62,7 +62,7 @@ namespace PocketBRILATIA
             MensagemBRILATIAExamesBRILATIAMsgLog mensageLog= new MensagemBRILATIAExamesBRILATIAMsgLog();
             // MsgPath is set here and read by serializaMensagem, so the log entry and the message
             // file carry the same name.
-            MsgPath="MsgBRILATIA"+System.DateTime.Now.ToString("dd_MM_yy_hh_mm_ss")+".oms";
+            MsgPath="MsgBRILATIA"+System.DateTime.Now.ToString("dd_MM_yy_HH_mm_ss")+".oms";
             mensageLog.Path = MsgPath;
             exameLog.Item=mensageLog;
 

@@ -117,7 +117,7 @@ namespace BRILATIA_WM6.Classes
             // second.
             LevantamentoPath = @"Program Files\BRILATIA_WM6\Levantamentos\msgBRILATIA_" + ControleFormularios.frmCabecalho.txtCodigoExaminador.Text + "_" +
             ControleFormularios.frmCabecalho.txtLocalizacaoGeografica.Text + "_" + ControleFormularios.frmCabecalho.txtTipoLocalizacao.Text + "_" +
-            DateTime.Now.ToString("ddMMyyyyhhmmss") + ".oms";
+            DateTime.Now.ToString("ddMMyyyyHHmmss") + ".oms";
 
             // CarregaDadosLog reads LevantamentoPath, so the path must be set before this call.
             LogBRILATIALog NovoLog = CarregaDadosLog();
