@@ -205,8 +205,8 @@ namespace DesktopBRILATIA
                 excel.Workbooks.Application.ActiveWorkbook.RefreshAll();
                 //Procura dentro da base do excel onde ira ser inserido xmldoc que é o xml com os exames, depois 
                 workbook.XmlMaps[1].ImportXml(xmldoc.OuterXml, false);
-                // Closing with a file name saves the template's content under filePath and leaves
-                // the template itself unchanged.
+                // Closing with a file name saves the opened workbook with the imported exams under
+                // filePath; a template opened as the base stays unchanged.
                 workbook.Close(true, filePath, false);
 
                 excel.Quit();
@@ -379,9 +379,9 @@ namespace DesktopBRILATIA
         }
 
         /// <summary>
-        /// Each export handler pairs a dialog with the template of the same format: .xls with .xls
-        /// and .xlsx with .xlsx. The Novo handlers use a save dialog and the Incluir handlers use
-        /// an open dialog, but all of them call the same Export.
+        /// The Novo handlers pair a save dialog with the template of the same format: .xls with .xls
+        /// and .xlsx with .xlsx. The Incluir handlers export into the file chosen in an open
+        /// dialog. All of them call the same Export.
         /// </summary>
         private void excel972003ToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -413,8 +413,7 @@ namespace DesktopBRILATIA
         }
 
         /// <summary>
-        /// Export saves to this existing file, so the result is the template's content with the
-        /// imported exams, not the chosen file's previous content.
+        /// Export opens this existing file, appends the selected exams and saves it in place.
         /// </summary>
         private void excel972003ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
@@ -425,7 +424,7 @@ namespace DesktopBRILATIA
             {
                 //Criar uma base gênerica para receber os dados dos exames 
                 //e exportar para os excel indicados pelo usuario na tela de save.
-                Export(Application.StartupPath + "\\BaseSpreadSheetOMS\\BaseSpreadSheetOMS.xls", openExportExcel972003.FileName);
+                Export(openExportExcel972003.FileName, openExportExcel972003.FileName);
 
             }
         }
@@ -439,7 +438,7 @@ namespace DesktopBRILATIA
             {
                 //Criar uma base gênerica para receber os dados dos exames 
                 //e exportar para os excel indicados pelo usuario na tela de save.
-                Export(Application.StartupPath + "\\BaseSpreadSheetOMS\\BaseSpreadSheetOMS.xlsx", openExportExcel2007.FileName);
+                Export(openExportExcel2007.FileName, openExportExcel2007.FileName);
             }
         }
 
