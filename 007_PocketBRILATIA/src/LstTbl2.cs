@@ -137,9 +137,10 @@ namespace PocketBRILATIA
         
         private void btnGravar_Click(object sender, EventArgs e)
         {
-            // Only VetForms is cleared here; Inicializa and Altera keep any entries from an
-            // earlier press and grow on each press.
+            // The screens and their flags are rebuilt from scratch on each press.
             FormsMethods.VetForms.Clear();
+            FormsMethods.Inicializa.Clear();
+            FormsMethods.Altera.Clear();
             FormsMethods.Inicializa.Add(false);
             FormsMethods.Altera.Add(false);
             FormsMethods.VetIndex = 0;
