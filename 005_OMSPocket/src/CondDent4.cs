@@ -97,9 +97,8 @@ namespace OMSPocket
             // Required for Windows Form Designer support
             //
             InitializeComponent();
-            // Focus is set here, before f and cond1 are assigned, so no focus handler in this form
-            // reads either field.
-            txtCoroa41.Focus();
+            // Tooth 41 is the first box entered; it takes the focus when the form is first shown.
+            ActiveControl = txtCoroa41;
             f = lt;
             cond1 = cd1;
         }

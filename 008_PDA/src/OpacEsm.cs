@@ -399,7 +399,7 @@ namespace PocketBRILATIA {
 
     public OpacEsm() {
       this.InitializeComponent();
-      this.txtDente14.Focus();
+      this.ActiveControl = this.txtDente14;
     }
 
     /// <summary>
