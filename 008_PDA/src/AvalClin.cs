@@ -225,13 +225,15 @@ namespace PocketBRILATIA
 		}
 
 		/// <summary>
-		/// Reuses one MucBuc instance, so later saves show the same screen with its entries kept.
+		/// Reuses one MucBuc instance while it stays open, so later saves show the same screen with
+		/// its entries kept.
 		/// </summary>
 		private void btnGravar_Click(object sender, System.EventArgs e)
 		{
 			if (NextForm == null)
 			{
 				NextForm = new MucBuc();
+				NextForm.Closed += delegate { NextForm = null; };
 			}
 			NextForm.Show();
 		}
