@@ -161,6 +161,22 @@ namespace Tests
         }
 
         [Fact]
+        public void AvaliacaoATM_SemSintomas_DesligaOsSinaisEGravaOsVazios()
+        {
+            NovoLevantamento("7", "chbAvalArtTemporo");
+            Clica(ControleFormularios.frmMenuLevantamento, "btnNovaFicha");
+            Grava();
+            var atm = Atual();
+            Caixa("txtEstalidos").Text = "1";
+            Foco(atm, "txtSintomas");
+            Clica(atm, "btn0");
+            Assert.False(Caixa("txtEstalidos").Enabled);
+            Grava("Yes");
+            var sintomas = Levantamento().LoteFichas.Single().AvaliacaoClinica.AvaliacaoArticulacaoTemporoMandibular.Sintomas;
+            Assert.Equal(new[] { "0", "" }, new[] { sintomas.atb_Sintomas, sintomas.Estalido });
+        }
+
+        [Fact]
         public void AlterarFicha_TrazFichaPeloIdESubstituiAoGravar_IdDesconhecidoAvisa()
         {
             NovoLevantamento("7", "chbExameExtraBucal");

@@ -127,6 +127,12 @@ namespace Tests
         [Fact]
         public void TransferirPda_PuxaMensagemDoPdaEEnviaASemente()
         {
+            // The first transfer finds no message on the handheld yet: it only pushes the seed.
+            Directory.CreateDirectory(Path.GetDirectoryName(PdaMensagem));
+            Assert.Equal(new[] { "Mensagem copiada com Sucesso!" }, Responde(() => Menu(principal, "Arquivo", "Transferir PDA")));
+            Assert.Empty(Directory.GetFiles("Mensagens"));
+            Assert.Equal(File.ReadAllText("appData/Xmls/MensagemLevantamento.xml"), File.ReadAllText(PdaMensagem));
+
             Grava(PdaMensagem, Mensagem("1", "10", "1", "101"));
             var doPda = File.ReadAllText(PdaMensagem);
             Assert.Equal(new[] { "Mensagem copiada com Sucesso!" }, Responde(() => Menu(principal, "Arquivo", "Transferir PDA")));

@@ -115,9 +115,10 @@ namespace Tests
             Assert.Null(Le().Cabecalho);
 
             Preenche(cabecalho, "txtTploc", "2");
+            Controle<DateTimePicker>(cabecalho, "dtpDataExame").Value = new DateTime(2010, 3, 5);
             Responde(() => Clica(cabecalho, "btnGravar"), "Yes");
             var gravado = Le().Cabecalho;
-            Assert.Equal(new[] { "7", "10", "2", DateTime.Today.ToString("dd/MM/yyyy") }, new[] { gravado.CodExaminador, gravado.LocGeo, gravado.TipoLoc, gravado.DataLevantamento });
+            Assert.Equal(new[] { "7", "10", "2", "05/03/2010" }, new[] { gravado.CodExaminador, gravado.LocGeo, gravado.TipoLoc, gravado.DataLevantamento });
             Assert.True(Aberta<SubMenu>().Visible);
             Assert.True(cabecalho.IsDisposed);
         }
