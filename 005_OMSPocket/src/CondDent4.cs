@@ -889,7 +889,7 @@ namespace OMSPocket
             this.lbl8.Location = new System.Drawing.Point(215, 10);
             this.lbl8.Name = "lbl8";
             this.lbl8.Size = new System.Drawing.Size(20, 20);
-            this.lbl8.Text = "51";
+            this.lbl8.Text = "81";
             this.lbl8.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // lbl7
@@ -897,7 +897,7 @@ namespace OMSPocket
             this.lbl7.Location = new System.Drawing.Point(190, 10);
             this.lbl7.Name = "lbl7";
             this.lbl7.Size = new System.Drawing.Size(20, 20);
-            this.lbl7.Text = "52";
+            this.lbl7.Text = "82";
             this.lbl7.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // lbl4
@@ -905,7 +905,7 @@ namespace OMSPocket
             this.lbl4.Location = new System.Drawing.Point(115, 10);
             this.lbl4.Name = "lbl4";
             this.lbl4.Size = new System.Drawing.Size(20, 20);
-            this.lbl4.Text = "55";
+            this.lbl4.Text = "85";
             this.lbl4.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // lbl5
@@ -913,7 +913,7 @@ namespace OMSPocket
             this.lbl5.Location = new System.Drawing.Point(140, 10);
             this.lbl5.Name = "lbl5";
             this.lbl5.Size = new System.Drawing.Size(20, 20);
-            this.lbl5.Text = "54";
+            this.lbl5.Text = "84";
             this.lbl5.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // lbl6
@@ -921,7 +921,7 @@ namespace OMSPocket
             this.lbl6.Location = new System.Drawing.Point(165, 10);
             this.lbl6.Name = "lbl6";
             this.lbl6.Size = new System.Drawing.Size(20, 20);
-            this.lbl6.Text = "53";
+            this.lbl6.Text = "83";
             this.lbl6.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // txtCoroa48
