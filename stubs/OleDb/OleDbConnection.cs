@@ -1,7 +1,8 @@
 // Stand-in for the Access database driver (OLEDB/ACE), which Mono does not provide.
 // Only the members Connect calls; the work is handed on to SQLite (Mono.Data.Sqlite).
-// The connection string's "Data Source" names the database file; when that file is absent it is
-// created from the schema file beside it (same name, ".sql").
+// The connection string's "Data Source" names the database file, a relative name under the
+// program's folder; when that file is absent it is created from the schema file beside it (same
+// name, ".sql").
 namespace System.Data.OleDb
 {
     using System.Data.Common;
@@ -16,7 +17,7 @@ namespace System.Data.OleDb
         public OleDbConnection(string connectionString)
         {
             var partes = new DbConnectionStringBuilder { ConnectionString = connectionString };
-            arquivo = (string)partes["Data Source"];
+            arquivo = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, (string)partes["Data Source"]);
             conexao = new SqliteConnection("Data Source=" + arquivo + ";Version=3");
         }
 
