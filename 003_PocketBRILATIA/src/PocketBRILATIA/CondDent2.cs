@@ -888,9 +888,8 @@ namespace PocketBRILATIA
             this.txtCoroa21.Focus();
         }        
         /// <summary>
-        /// Crown entry allows the digits 0 to 8 and T, and A to G for teeth 21 to 25; it never
-        /// depends on other fields. btn9 is not changed here, so it keeps whatever state the
-        /// previous field left.
+        /// Crown entry allows the digits 0 to 9 and T, and A to G for teeth 21 to 25; it never
+        /// depends on other fields.
         /// </summary>
         private void txtCoroaFocus(object sender, System.EventArgs e)
         {

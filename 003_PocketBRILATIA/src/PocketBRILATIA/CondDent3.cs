@@ -39,7 +39,7 @@ namespace PocketBRILATIA
         #region "Eventos"
 
         /// <summary>
-        /// A crown box accepts digits 0 to 8 and T, and the letters A to G only for teeth 31 to 35.
+        /// A crown box accepts digits 0 to 9 and T, and the letters A to G only for teeth 31 to 35.
         /// txtFocus is recorded so that keypad clicks write into this box.
         /// </summary>
         private void txtCoroaFocus(object sender, EventArgs e)
