@@ -80,7 +80,7 @@ namespace Tests
             IncluiRecusaAlteraExclui(principal.MdiChildren.OfType<frmCadastroCodigo>().Single(), aba, sufixo, nomeLista, nomeValor);
         }
 
-        /// <summary>One tab of a code register: two entries, a repeated one refused, an edit kept under its own key, a delete.</summary>
+        /// <summary>One tab of a code register: two entries, a repeated one refused, Alterar and Excluir with no row selected, an edit kept under its own key, a delete.</summary>
         internal static void IncluiRecusaAlteraExclui(Form cadastro, int aba, string sufixo, string nomeLista, string nomeValor)
         {
             Controle<TabControl>(cadastro, "tbcCadastroCodigo").SelectedIndex = aba;
@@ -97,6 +97,10 @@ namespace Tests
             adiciona("2", "Segundo");
             var avisos = Responde(() => adiciona("1", "Repetido"));
             Assert.Equal("Este registro ja existe! \n Por Favor insira um Código ou Data diferente", avisos.Single());
+            // With no row selected, Alterar and Excluir leave the tab and its rows as they are.
+            Clica(cadastro, "btnAlterar" + sufixo);
+            Responde(() => Clica(cadastro, "btnExcluir" + sufixo), "Yes");
+            Assert.True(lista.Enabled);
             Assert.Equal(new[] { "1|05/03/2010|Primeiro", "2|05/03/2010|Segundo" }, Linhas(lista));
 
             lista.Items[0].Selected = true;

@@ -178,11 +178,12 @@ namespace DesktopOMS
         }
 
         /// <summary>
-        /// Needs one selected row, because SelectedIndices[0] is read. The list allows no multiple
-        /// selection, so that is the only selected row.
+        /// Does nothing with no row selected, because SelectedIndices[0] is read. The list allows no
+        /// multiple selection, so that is the only selected row.
         /// </summary>
         private void btnAlterarExam_Click(object sender, EventArgs e)
         {
+            if (lvwExam.SelectedIndices.Count == 0) return;
             // The original code and date are kept apart from the text fields, because the user may
             // overwrite those fields before saving.
             oldCodigoExam = txtCodigoExam.Text = lvwExam.Items[lvwExam.SelectedIndices[0]].Text;
@@ -206,6 +207,7 @@ namespace DesktopOMS
         /// </summary>
         private void btnExcluirExam_Click(object sender, EventArgs e)
         {
+            if (lvwExam.SelectedIndices.Count == 0) return;
             //Exibe mensagem de confirmaçãoo de exclução.
             if (Convert.ToInt32(MessageBox.Show("Deseja excluir este Registro?", "Mensagem", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) == 6)
             {
@@ -252,6 +254,7 @@ namespace DesktopOMS
         /// </summary>
         private void btnAlterarGE_Click(object sender, EventArgs e)
         {
+            if (lvwGrupoEtnico.SelectedIndices.Count == 0) return;
             oldCodigoGE = txtCodigoGE.Text = lvwGrupoEtnico.Items[lvwGrupoEtnico.SelectedIndices[0]].Text;
             oldDataGE = lvwGrupoEtnico.Items[lvwGrupoEtnico.SelectedIndices[0]].SubItems[1].Text;
             dtpDataGE.Value = Convert.ToDateTime(lvwGrupoEtnico.Items[lvwGrupoEtnico.SelectedIndices[0]].SubItems[1].Text);
@@ -268,6 +271,7 @@ namespace DesktopOMS
         /// </summary>
         private void btnExcluirGE_Click(object sender, EventArgs e)
         {
+            if (lvwGrupoEtnico.SelectedIndices.Count == 0) return;
             //Exibe mensagem de confirmaçãoo de exclução.
             if (Convert.ToInt32(MessageBox.Show("Deseja excluir este Registro?", "Mensagem", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) == 6)
             {
@@ -315,6 +319,7 @@ namespace DesktopOMS
         /// </summary>
         private void btnAlterarOcupacao_Click(object sender, EventArgs e)
         {
+            if (lvwOcupacao.SelectedIndices.Count == 0) return;
             oldCodigoOcupacao = txtCodigoOcupacao.Text = lvwOcupacao.Items[lvwOcupacao.SelectedIndices[0]].Text;
             oldDataOcupacao = lvwOcupacao.Items[lvwOcupacao.SelectedIndices[0]].SubItems[1].Text;
             dtpDataOcupacao.Value = Convert.ToDateTime(lvwOcupacao.Items[lvwOcupacao.SelectedIndices[0]].SubItems[1].Text);
@@ -331,6 +336,7 @@ namespace DesktopOMS
         /// </summary>
         private void btnExcluirOcupacao_Click(object sender, EventArgs e)
         {
+            if (lvwOcupacao.SelectedIndices.Count == 0) return;
             //Exibe mensagem de confirmaçãoo de exclução.
             if (Convert.ToInt32(MessageBox.Show("Deseja excluir este Registro?", "Mensagem", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) == 6)
             {
@@ -378,6 +384,7 @@ namespace DesktopOMS
         /// </summary>
         private void btnAlterarLocGeo_Click(object sender, EventArgs e)
         {
+            if (lvwLocGeo.SelectedIndices.Count == 0) return;
             oldCodigoLocGeo = txtCodigoLocGeo.Text = lvwLocGeo.Items[lvwLocGeo.SelectedIndices[0]].Text;
             oldDataLocGeo = lvwLocGeo.Items[lvwLocGeo.SelectedIndices[0]].SubItems[1].Text;
             dtpDataLocGeo.Value = Convert.ToDateTime(lvwLocGeo.Items[lvwLocGeo.SelectedIndices[0]].SubItems[1].Text);
@@ -394,6 +401,7 @@ namespace DesktopOMS
         /// </summary>
         private void btnExcluirLocGeo_Click(object sender, EventArgs e)
         {
+            if (lvwLocGeo.SelectedIndices.Count == 0) return;
             //Exibe mensagem de confirmaçãoo de exclução.
             if (Convert.ToInt32(MessageBox.Show("Deseja excluir este Registro?", "Mensagem", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) == 6)
             {
@@ -440,6 +448,7 @@ namespace DesktopOMS
         /// </summary>
         private void btnAlterarOD_Click(object sender, EventArgs e)
         {
+            if (lvwOutrosDados.SelectedIndices.Count == 0) return;
             oldCodigoOD = txtCodigoOD.Text = lvwOutrosDados.Items[lvwOutrosDados.SelectedIndices[0]].Text;
             oldDataOD = lvwOutrosDados.Items[lvwOutrosDados.SelectedIndices[0]].SubItems[1].Text;
             dtpDataOD.Value = Convert.ToDateTime(lvwOutrosDados.Items[lvwOutrosDados.SelectedIndices[0]].SubItems[1].Text);
@@ -456,6 +465,7 @@ namespace DesktopOMS
         /// </summary>
         private void btnExcluirOD_Click(object sender, EventArgs e)
         {
+            if (lvwOutrosDados.SelectedIndices.Count == 0) return;
             //Exibe mensagem de confirmaçãoo de exclução.
             if (Convert.ToInt32(MessageBox.Show("Deseja excluir este Registro?", "Mensagem", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) == 6)
             {

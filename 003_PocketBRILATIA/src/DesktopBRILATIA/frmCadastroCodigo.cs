@@ -170,11 +170,13 @@ namespace DesktopBRILATIA
         }
 
         /// <summary>
-        /// A row must be selected, because SelectedIndices[0] throws when the selection is empty.
+        /// Does nothing with no row selected, because SelectedIndices[0] throws when the selection is
+        /// empty.
         /// The list is single-select, so index 0 is the only row.
         /// </summary>
         private void btnAlterarExam_Click(object sender, EventArgs e)
         {
+            if (lvwExam.SelectedIndices.Count == 0) return;
             #region SAVE OLD BACKUP
             // The edit marker and the code box both get the selected code. From here on the Add
             // button saves this row.
@@ -199,6 +201,7 @@ namespace DesktopBRILATIA
         /// </summary>
         private void btnExcluirExam_Click(object sender, EventArgs e)
         {
+            if (lvwExam.SelectedIndices.Count == 0) return;
             DialogResult resposta = MessageBox.Show("Deseja excluir este Registro?", "Mensagem", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (resposta == DialogResult.Yes)
             {
@@ -256,6 +259,7 @@ namespace DesktopBRILATIA
         /// </summary>
         private void btnAlterarGE_Click(object sender, EventArgs e)
         {
+            if (lvwGrupoEtnico.SelectedIndices.Count == 0) return;
             #region SAVE OLD BACKUP
             oldCodigoGE = txtCodigoGE.Text = lvwGrupoEtnico.Items[lvwGrupoEtnico.SelectedIndices[0]].Text;
             oldDataGE = lvwGrupoEtnico.Items[lvwGrupoEtnico.SelectedIndices[0]].SubItems[1].Text;
@@ -273,6 +277,7 @@ namespace DesktopBRILATIA
         /// </summary>
         private void btnExcluirGE_Click(object sender, EventArgs e)
         {
+            if (lvwGrupoEtnico.SelectedIndices.Count == 0) return;
             DialogResult resposta = MessageBox.Show("Deseja excluir este Registro?", "Mensagem", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (resposta == DialogResult.Yes)
             {
@@ -328,6 +333,7 @@ namespace DesktopBRILATIA
         /// </summary>
         private void btnAlterarOcupacao_Click(object sender, EventArgs e)
         {
+            if (lvwOcupacao.SelectedIndices.Count == 0) return;
             #region SAVE OLD BACKUP
             oldCodigoOcupacao = txtCodigoOcupacao.Text = lvwOcupacao.Items[lvwOcupacao.SelectedIndices[0]].Text;
             oldDataOcupacao = lvwOcupacao.Items[lvwOcupacao.SelectedIndices[0]].SubItems[1].Text;
@@ -345,6 +351,7 @@ namespace DesktopBRILATIA
         /// </summary>
         private void btnExcluirOcupacao_Click(object sender, EventArgs e)
         {
+            if (lvwOcupacao.SelectedIndices.Count == 0) return;
             DialogResult resposta = MessageBox.Show("Deseja excluir este Registro?", "Mensagem", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (resposta == DialogResult.Yes)
             {
@@ -401,6 +408,7 @@ namespace DesktopBRILATIA
         /// </summary>
         private void btnAlterarLocGeo_Click(object sender, EventArgs e)
         {
+            if (lvwLocGeo.SelectedIndices.Count == 0) return;
             #region SAVE OLD BACKUP
             oldCodigoLocGeo = txtCodigoLocGeo.Text = lvwLocGeo.Items[lvwLocGeo.SelectedIndices[0]].Text;
             oldDataLocGeo = lvwLocGeo.Items[lvwLocGeo.SelectedIndices[0]].SubItems[1].Text;
@@ -418,6 +426,7 @@ namespace DesktopBRILATIA
         /// </summary>
         private void btnExcluirLocGeo_Click(object sender, EventArgs e)
         {
+            if (lvwLocGeo.SelectedIndices.Count == 0) return;
             DialogResult resposta = MessageBox.Show("Deseja excluir este Registro?", "Mensagem", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (resposta == DialogResult.Yes)
             {
@@ -473,6 +482,7 @@ namespace DesktopBRILATIA
         /// </summary>
         private void btnAlterarOD_Click(object sender, EventArgs e)
         {
+            if (lvwOutrosDados.SelectedIndices.Count == 0) return;
             #region SAVE OLD BACKUP
             oldCodigoOD = txtCodigoOD.Text = lvwOutrosDados.Items[lvwOutrosDados.SelectedIndices[0]].Text;
             oldDataOD = lvwOutrosDados.Items[lvwOutrosDados.SelectedIndices[0]].SubItems[1].Text;
@@ -490,6 +500,7 @@ namespace DesktopBRILATIA
         /// </summary>
         private void btnExcluirOD_Click(object sender, EventArgs e)
         {
+            if (lvwOutrosDados.SelectedIndices.Count == 0) return;
             DialogResult resposta = MessageBox.Show("Deseja excluir este Registro?", "Mensagem", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (resposta == DialogResult.Yes)
             {
