@@ -602,7 +602,7 @@ namespace BRILATIA_WM6.Fichas
         {
            
             // Focus is set before the values are loaded. txtCoroa21 is a Coroa field, so its focus
-            // handler reads no crown or root values and does not change the keypad.
+            // handler reads no crown or root values and opens every key but P.
             txtCoroa21.Focus();
 
             // The text box gets whatever string the record holds; the designer's MaxLength of 1
